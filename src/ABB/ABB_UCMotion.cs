@@ -1,7 +1,6 @@
 using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
-using Raltevio.Core.Utilities;
 using Raltevio.Database;
 using Raltevio.GUI;
 using Raltevio.RobotBrands.Properties;
@@ -294,16 +293,16 @@ namespace Raltevio.RobotBrands.ABB
 			abbMotSet.MotionData.ZoneReorientation = this.nudZnd.Value;
 			abbMotSet.MotionData.ZoneLinearExternal = this.nudZne.Value;
 			abbMotSet.MotionData.ZoneRotaryExternal = this.nudZnf.Value;
-			// A blank name falls back to the same "czone" used by the defaults. Whitespace-only
-			// text is not blank here, so it is trimmed and stored as an empty name.
-			abbMotSet.MotionData.ZoneName = string.IsNullOrEmpty(this.tbxZnName.Text)
+			// A blank or whitespace-only name falls back to the same "czone" used by the defaults.
+			abbMotSet.MotionData.ZoneName = string.IsNullOrWhiteSpace(this.tbxZnName.Text)
 				? "czone"
 				: this.tbxZnName.Text.Trim();
 
 			var current = DbFacade.Current;
-			// A fresh setup object replaces whatever motion object the loaded entity held, so all
+			var gblEnt = current.Load<GlobalsEntity>();
+			// A fresh setup object replaces whatever motion object the globals' entity held, so all
 			// fields come from the controls. None survive from the database.
-			var motEnt = current.Load<MotionEntity>();
+			var motEnt = gblEnt.MotionSettings ?? new MotionEntity(gblEnt);
 
 			motEnt.Brand = RobotBrandType.ABB;
 			motEnt.MotionTypeObject = abbMotSet;
@@ -706,15 +705,11 @@ namespace Raltevio.RobotBrands.ABB
         }
 
         /// <summary>
-        /// This enables the custom speed field on every committed selection, whatever speed was
-        /// picked. The SelectedIndexChanged handler also runs for the same change and applies the
-        /// CUSTOM rule, so the enable state seen depends on which of the two fires last.
+        /// Marks the pane dirty on a committed selection; the SelectedIndexChanged handler applies
+        /// the CUSTOM rule to the custom speed field.
         /// </summary>
         private void On_cbbSpeedJ_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            this.lblSpeedJ2.Enabled = true;
-            this.nudSpeedJ2.Enabled = true;
-
             if (this.IsLoaded)
             {
                 this.IsDirty = true;

@@ -101,7 +101,7 @@ namespace Raltevio.RobotBrands.ABB
 			}
 
 			MotionSettings motionSettings = or0.MotionConfig;
-			motionSettings.Brand = RobotBrandType.Abb;
+			motionSettings.Brand = RobotBrandType.ABB;
 			var abbMotion = motionSettings.GetMotionTypeObject<ABBMotionSetup>();
 
 			cbxPTPtoLIN.Checked = abbMotion.JointMotionData.ConvertJointToLinear;
@@ -139,22 +139,22 @@ namespace Raltevio.RobotBrands.ABB
 			OverridablesEntity or0 = op0.Overrides ?? new OverridablesEntity(op0);
 
 			MotionSettings motionSettings = new MotionSettings();
-			motionSettings.Brand = RobotBrandType.Abb;
+			motionSettings.Brand = RobotBrandType.ABB;
 			motionSettings.IsOverride = true;
 
 			ABBMotionSetup detail = new ABBMotionSetup();
 
 			detail.JointMotionData.ConvertJointToLinear = false;
-			detail.JointMotionData.ZoneType = ZoneType.Fine;
-			detail.JointMotionData.SpeedType = SpeedType.PercentOfDefaultSpeed;
+			detail.JointMotionData.ZoneType = ZoneType.FINE;
+			detail.JointMotionData.SpeedType = SpeedType.CUSTOM;
 			// Speed 1000 is stored as-is; loading clamps it to nudSpeedJ2's range.
 			detail.JointMotionData.Speed = 1000;
 
-			detail.LinearMotionData.ZoneType = ZoneType.Fine;
+			detail.LinearMotionData.ZoneType = ZoneType.FINE;
 
-			detail.CircularMotionData.ZoneType = ZoneType.Fine;
+			detail.CircularMotionData.ZoneType = ZoneType.FINE;
 
-			detail.LinearCircularMotionData.SpeedType = LCSpeedType.mmS;
+			detail.LinearCircularMotionData.SpeedType = LCSpeedType.CUSTOM;
 
 			detail.MotionData.SingularityAvoidance = true;
 			detail.MotionData.MonitorConfig = true;
@@ -164,7 +164,7 @@ namespace Raltevio.RobotBrands.ABB
 			detail.MotionData.ZoneReorientation = (decimal)0.05;
 			detail.MotionData.ZoneLinearExternal = (decimal)0.5;
 			detail.MotionData.ZoneRotaryExternal = (decimal)0.05;
-			// "czone" is also the name used on save when the box is left empty.
+			// "czone" is also the name used on save when the box is left empty or blank.
 			detail.MotionData.ZoneName = "czone";
 
 			motionSettings.MotionTypeObject = detail;
@@ -205,7 +205,7 @@ namespace Raltevio.RobotBrands.ABB
 			else
 			{
 				motionSettings.IsOverride = true;
-				motionSettings.Brand = RobotBrandType.Abb;
+				motionSettings.Brand = RobotBrandType.ABB;
 
 				ABBMotionSetup motionDetails = motionSettings.GetMotionTypeObject<ABBMotionSetup>();
 
@@ -231,8 +231,8 @@ namespace Raltevio.RobotBrands.ABB
 				motionDetails.MotionData.ZoneReorientation = nudZnd.Value;
 				motionDetails.MotionData.ZoneLinearExternal = nudZne.Value;
 				motionDetails.MotionData.ZoneRotaryExternal = nudZnf.Value;
-				// A whitespace-only name is trimmed to empty instead of falling back to "czone".
-				motionDetails.MotionData.ZoneName = string.IsNullOrEmpty(tbxZnName.Text) ? "czone" : tbxZnName.Text.Trim();
+				// A blank or whitespace-only name falls back to "czone".
+				motionDetails.MotionData.ZoneName = string.IsNullOrWhiteSpace(tbxZnName.Text) ? "czone" : tbxZnName.Text.Trim();
 
 				motionSettings.MotionTypeObject = motionDetails;
 			}
