@@ -6,7 +6,6 @@ using System.IO;
 
 using Raltevio.SettingsUI.StatusBar;
 
-using Raltevio.Core.UI;
 using Raltevio.Core.Database.Types;
 using Raltevio.Core.Base.Parameters.UI.Controls;
 using Raltevio.Core.BusinessObjects;
@@ -898,9 +897,9 @@ namespace Raltevio.RobotBrands.Denso
 			String sFileNameSpindle = Path.GetFileNameWithoutExtension(DbFacade.Current.Load<GeneralSettingsEntity>().CurrentSpindleFileName) ?? String.Empty;
 			StatusBarService.ClearStatusbar();
 			StatusBarService.SetMessage(RmResouces.RalteVioGenericRobot    + " " + sFileNameRobot.ToUpperInvariant(),
-				StatusBarPanelEnum.RobotPanel);
+				0);
 			StatusBarService.SetMessage(RmResouces.RalteVioGenericTooling  + " " + sFileNameSpindle.ToUpperInvariant(),
-				StatusBarPanelEnum.EquipmentPanel);
+				1);
 		}
 
 		/// <summary>Deactivate pane on displacement.</summary>

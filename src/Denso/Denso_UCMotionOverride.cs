@@ -10,7 +10,6 @@ using Raltevio.Core.Database.Types;
 using Raltevio.Database;
 using Raltevio.GUI;
 using Raltevio.RobotBrands.Properties;
-using Raltevio.RobotBrands.UI.MotionParameters;
 using Raltevio.SettingsUI.StatusBar;
 namespace Raltevio.RobotBrands.Denso
 {

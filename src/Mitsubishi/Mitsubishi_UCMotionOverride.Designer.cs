@@ -8,11 +8,9 @@ using Raltevio.BusinessLayer;
 using Raltevio.RobotBrands.Properties;
 using Raltevio.SettingsUI.StatusBar;
 using Raltevio.Database;
-using Raltevio.Core.AddIns;
 using Raltevio.Core.Base.Parameters.UI.Controls;
 using Raltevio.GUI;
 using Raltevio.ApplicationOptions.Properties;
-using Raltevio.Database.Engine;
 using System.IO;
 
 namespace Raltevio.RobotBrands.Mitsubishi

@@ -10,7 +10,6 @@ using Raltevio.RobotBrands.Properties;
 using Raltevio.SettingsUI.StatusBar;
 using Raltevio.ApplicationOptions.Properties;
 using Raltevio.GUI;
-using Raltevio.Database.ContextResolver;
 
 namespace Raltevio.RobotBrands.Motoman
 {

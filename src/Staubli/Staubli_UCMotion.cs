@@ -8,10 +8,6 @@ using Raltevio.Core.Base.Parameters.UI.Controls;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.Database;
-using Raltevio.Database.Collections;
-using Raltevio.Forms.Common;
-using Raltevio.Messages;
-using Raltevio.StatusBar;
 using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Raltevio.RobotBrands.Properties;
@@ -58,8 +54,8 @@ namespace Raltevio.RobotBrands.Staubli
       var nameRobotFile = Path.GetFileNameWithoutExtension(DbFacade.Current.Load<GeneralSettingsEntity>().CurrentRobotFileName) ?? string.Empty;
       var nameSpindleFile = Path.GetFileNameWithoutExtension(DbFacade.Current.Load<GeneralSettingsEntity>().CurrentSpindleFileName) ?? string.Empty;
       StatusBarService.ClearStatusbar();
-      StatusBarService.SetMessage(RmResouces.RalteVioGenericRobot + " " + nameRobotFile.ToUpperInvariant(), StatusBarPosition.Left);
-      StatusBarService.SetMessage(RmResouces.RalteVioGenericTooling + " " + nameSpindleFile.ToUpperInvariant(), StatusBarPosition.Center);
+      StatusBarService.SetMessage(RmResouces.RalteVioGenericRobot + " " + nameRobotFile.ToUpperInvariant(), 0);
+      StatusBarService.SetMessage(RmResouces.RalteVioGenericTooling + " " + nameSpindleFile.ToUpperInvariant(), 1);
     }
 
     protected override void DeactivatePaneContent()

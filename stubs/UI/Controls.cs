@@ -109,6 +109,37 @@ namespace Raltevio.UI.Basic
 
 	public class CheckBox : System.Windows.Forms.CheckBox
 	{
+		/// <summary>Raised after the user changes Checked, not when code sets it.</summary>
+		public event EventHandler CheckedCommitted;
+
 		public bool ReadOnly { get; set; }
+
+		protected override void OnClick(EventArgs e)
+		{
+			bool was = Checked;
+			base.OnClick(e);
+			if (Checked != was)
+			{
+				CheckedCommitted?.Invoke(this, EventArgs.Empty);
+			}
+		}
+	}
+
+	public class RadioButton : System.Windows.Forms.RadioButton
+	{
+		/// <summary>Raised after the user changes Checked, not when code sets it.</summary>
+		public event EventHandler CheckedCommitted;
+
+		public bool ReadOnly { get; set; }
+
+		protected override void OnClick(EventArgs e)
+		{
+			bool was = Checked;
+			base.OnClick(e);
+			if (Checked != was)
+			{
+				CheckedCommitted?.Invoke(this, EventArgs.Empty);
+			}
+		}
 	}
 }
