@@ -95,10 +95,10 @@ namespace Raltevio.RobotBrands.Kuka
             var kukaMotionConfiguration = motionsData.GetMotionTypeObject<KukaMotionSetup>();
             switch (kukaMotionConfiguration.PTPMotionData.PositioningType)
             {
-                case PositioningType.AXAxisContinuous:
+                case PositioningType.AXAxisPoint:
                     rbtnPosJ0.Checked = true;
                     break;
-                case PositioningType.AXAxisPoint:
+                case PositioningType.AXAxisContinuous:
                     rbtnPosJ1.Checked = true;
                     break;
             }
@@ -157,11 +157,11 @@ namespace Raltevio.RobotBrands.Kuka
 
             //positionning Axis Dest
             if (rbtnPosJ0.Checked)
-                kukaMotionConfiguration.PTPMotionData.PositioningType = PositioningType.AXAxisContinuous;
+                kukaMotionConfiguration.PTPMotionData.PositioningType = PositioningType.AXAxisPoint;
             // Two radios in one group, so at most one branch applies. If neither is checked, the
             // stored positioning type stays as it was.
             if (rbtnPosJ1.Checked)
-                kukaMotionConfiguration.PTPMotionData.PositioningType = PositioningType.AXAxisPoint;
+                kukaMotionConfiguration.PTPMotionData.PositioningType = PositioningType.AXAxisContinuous;
 
             // robot Cartesian dest
             if (rbtnPosL0.Checked)
@@ -262,7 +262,7 @@ namespace Raltevio.RobotBrands.Kuka
             // values.
             var kukaMotionSetup = motionEntity.GetMotionTypeObject<KukaMotionSetup>() ?? new KukaMotionSetup();
 
-            // AXAxisContinuous matches the rbtnPosJ0 radio, which disables the blending field
+            // AXAxisContinuous matches the rbtnPosJ1 radio, which enables the blending field
             // nudContJ.
             kukaMotionSetup.PTPMotionData.PositioningType = PositioningType.AXAxisContinuous;
             kukaMotionSetup.LinearMotionData.PositioningType = PositioningType.XYZRPWPoint;

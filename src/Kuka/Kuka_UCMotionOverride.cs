@@ -90,16 +90,16 @@ namespace Raltevio.RobotBrands.Kuka
                 LoadPaneDefaultValues();
             }
             MotionSettings motionSettings = motionOverride.MotionConfig;
-            motionSettings.Brand = RobotBrandType.KUKA;
+            motionSettings.Brand = RobotBrandType.KukaTypeBrand;
             KukaMotionSetup motionSetup = motionSettings.GetMotionTypeObject<KukaMotionSetup>();
 
             //PTP
             switch (motionSetup.PTPMotionData.PositioningType)
             {
-                case PositioningType.Absolute:
+                case PositioningType.AXAxisPoint:
                     rbtnPosJ0.Checked = true;
                     break;
-                case PositioningType.Incremental:
+                case PositioningType.AXAxisContinuous:
                     rbtnPosJ1.Checked = true;
                     break;
             }
@@ -107,10 +107,10 @@ namespace Raltevio.RobotBrands.Kuka
             //LIN
             switch (motionSetup.LinearMotionData.PositioningType)
             {
-                case PositioningType.Absolute:
+                case PositioningType.XYZRPWPoint:
                     rbtnPosL0.Checked = true;
                     break;
-                case PositioningType.Incremental:
+                case PositioningType.XYZRPWContinuous:
                     rbtnPosL1.Checked = true;
                     break;
             }
@@ -118,10 +118,10 @@ namespace Raltevio.RobotBrands.Kuka
             //CIRC
             switch (motionSetup.CircularMotionData.PositioningType)
             {
-                case PositioningType.Absolute:
+                case PositioningType.XYZRPWPoint:
                     rbtnPosC0.Checked = true;
                     break;
-                case PositioningType.Incremental:
+                case PositioningType.XYZRPWContinuous:
                     rbtnPosC1.Checked = true;
                     break;
             }
@@ -153,19 +153,19 @@ namespace Raltevio.RobotBrands.Kuka
             // IsOverride is true so that saving the defaults produces an active override.
             // Distance, velocity and orientation for positioning are not set and keep the
             // KukaMotionSetup defaults.
-            MotionSettings motionSettings = new MotionSettings { Brand = RobotBrandType.KUKA, IsOverride = true };
+            MotionSettings motionSettings = new MotionSettings { Brand = RobotBrandType.KukaTypeBrand, IsOverride = true };
             KukaMotionSetup motionSetup = new KukaMotionSetup();
-            motionSetup.PTPMotionData.PositioningType = PositioningType.Absolute;
-            motionSetup.LinearMotionData.PositioningType = PositioningType.Absolute;
-            motionSetup.CircularMotionData.PositioningType = PositioningType.Absolute;
+            motionSetup.PTPMotionData.PositioningType = PositioningType.AXAxisPoint;
+            motionSetup.LinearMotionData.PositioningType = PositioningType.XYZRPWPoint;
+            motionSetup.CircularMotionData.PositioningType = PositioningType.XYZRPWPoint;
             motionSetup.PTPMotionData.MaxSpeed = 50;
             motionSetup.PTPMotionData.ConvertPTPtoLin = false;
             motionSetup.PTPMotionData.ConvertVelocity = 1.0m;
             motionSetup.PTPMotionData.PositioningVelocity = 50;
-            motionSetup.LinearMotionData.Criterion = ContinuousPositioningType.Fine0;
-            motionSetup.CircularMotionData.Criterion = ContinuousPositioningType.Fine0;
+            motionSetup.LinearMotionData.Criterion = ContinuousPositioningType.Distance;
+            motionSetup.CircularMotionData.Criterion = ContinuousPositioningType.Distance;
             motionSetup.PositioningMotionData.Acceleration = 0.0m;
-            motionSetup.PositioningMotionData.OrientationType = OrientationType.WristJoints;
+            motionSetup.PositioningMotionData.OrientationType = OrientationType.Variable;
             motionSettings.MotionTypeObject = motionSetup;
             motionOverride.MotionConfig = motionSettings;
             op.Overrides = motionOverride;
@@ -202,48 +202,48 @@ namespace Raltevio.RobotBrands.Kuka
             else
             {
                 motionSettings.IsOverride = true;
-                motionSettings.Brand = RobotBrandType.KUKA;
+                motionSettings.Brand = RobotBrandType.KukaTypeBrand;
                 KukaMotionSetup motionSetting = motionSettings.GetMotionTypeObject<KukaMotionSetup>();
 
                 //PTP
                 if (rbtnPosJ0.Checked)
                 {
-                    motionSetting.PTPMotionData.PositioningType = PositioningType.Absolute;
+                    motionSetting.PTPMotionData.PositioningType = PositioningType.AXAxisPoint;
                 }
                 if (rbtnPosJ1.Checked)
                 {
-                    motionSetting.PTPMotionData.PositioningType = PositioningType.Incremental;
+                    motionSetting.PTPMotionData.PositioningType = PositioningType.AXAxisContinuous;
                 }
 
                 //LIN
                 if (rbtnPosL0.Checked)
                 {
-                    motionSetting.LinearMotionData.PositioningType = PositioningType.Absolute;
+                    motionSetting.LinearMotionData.PositioningType = PositioningType.XYZRPWPoint;
                 }
                 if (rbtnPosL1.Checked)
                 {
-                    motionSetting.LinearMotionData.PositioningType = PositioningType.Incremental;
+                    motionSetting.LinearMotionData.PositioningType = PositioningType.XYZRPWContinuous;
                 }
 
                 //CIRC
                 if (rbtnPosC0.Checked)
                 {
-                    motionSetting.CircularMotionData.PositioningType = PositioningType.Absolute;
+                    motionSetting.CircularMotionData.PositioningType = PositioningType.XYZRPWPoint;
                 }
                 if (rbtnPosC1.Checked)
                 {
-                    motionSetting.CircularMotionData.PositioningType = PositioningType.Incremental;
+                    motionSetting.CircularMotionData.PositioningType = PositioningType.XYZRPWContinuous;
                 }
 
                 // The unsigned casts drop the fractional part, so 49.7 is saved as 49. The control
                 // minimum must be 0 or more, or a negative value wraps around.
                 motionSetting.PTPMotionData.PositioningVelocity = (uint)nudContJ.Value;
                 // Indexes 0 to 2 map by number onto ContinuousPositioningType; anything else,
-                // including -1 when nothing is selected, saves as Fine0. The non-short-circuit |
+                // including -1 when nothing is selected, saves as Distance. The non-short-circuit |
                 // still evaluates both tests, which is harmless here.
                 if (cbbContL.SelectedIndex > 2 | cbbContL.SelectedIndex < 0)
                 {
-                    motionSetting.LinearMotionData.Criterion = ContinuousPositioningType.Fine0;
+                    motionSetting.LinearMotionData.Criterion = ContinuousPositioningType.Distance;
                 }
                 else
                 {
@@ -254,7 +254,7 @@ namespace Raltevio.RobotBrands.Kuka
                 }
                 if (cbbContC.SelectedIndex > 2 | cbbContC.SelectedIndex < 0)
                 {
-                    motionSetting.CircularMotionData.Criterion = ContinuousPositioningType.Fine0;
+                    motionSetting.CircularMotionData.Criterion = ContinuousPositioningType.Distance;
                 }
                 else
                 {
@@ -266,10 +266,10 @@ namespace Raltevio.RobotBrands.Kuka
                 motionSetting.PTPMotionData.MaxSpeed = (uint)nudJSpeed.Value;
                 motionSetting.PositioningMotionData.Acceleration = nudAcc.Value;
                 // Indexes 0 to 2 map by number onto OrientationType; an empty or out-of-range
-                // selection saves as BaseRectangular, not the WristJoints used by the defaults.
+                // selection saves as Off, not the Variable used by the defaults.
                 if (cbbOriTyp.SelectedIndex > 2 | cbbOriTyp.SelectedIndex < 0)
                 {
-                    motionSetting.PositioningMotionData.OrientationType = OrientationType.BaseRectangular;
+                    motionSetting.PositioningMotionData.OrientationType = OrientationType.Off;
                 }
                 else
                 {
