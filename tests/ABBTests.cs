@@ -2,7 +2,6 @@ using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.RobotBrands.ABB;
-using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -146,21 +145,6 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ActivatingShowsRobotAndToolingInTheStatusBar()
-		{
-			using (var host = new PaneHost())
-			{
-				var settings = host.Database.Load<GeneralSettingsEntity>();
-				settings.CurrentRobotFileName = "robots/irb140.rob";
-				settings.CurrentSpindleFileName = "tools/spindle1.tool";
-
-				Open<ABB_UCMotion>();
-
-				Assert.Equal("Robot: IRB140", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-			}
-		}
 
 		[Fact]
 		public void OverrideShowsDefaultsWhereTheFirstOperationHasNone()
@@ -229,19 +213,6 @@ namespace Raltevio.RobotBrands.Tests
 				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
 				Assert.False(config.IsOverride);
 				Assert.Equal("kept", config.GetMotionTypeObject<ABBMotionSetup>().MotionData.ZoneName);
-			}
-		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<ABB_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
 	}

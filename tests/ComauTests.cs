@@ -2,7 +2,6 @@ using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.RobotBrands.Comau;
-using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -73,21 +72,6 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ActivatingShowsRobotAndToolingInTheStatusBar()
-		{
-			using (var host = new PaneHost())
-			{
-				var settings = host.Database.Load<GeneralSettingsEntity>();
-				settings.CurrentRobotFileName = "robots/nj220.rob";
-				settings.CurrentSpindleFileName = "tools/spindle2.tool";
-
-				Open<Comau_UCMotion>();
-
-				Assert.Equal("Robot: NJ220", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE2", StatusBarService.GetMessage(1));
-			}
-		}
 
 		[Fact]
 		public void TerminationRadiosAndAccBoxesEnableTheirFields()
@@ -248,19 +232,6 @@ namespace Raltevio.RobotBrands.Tests
 				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
 				Assert.False(config.IsOverride);
 				Assert.Equal(70u, config.GetMotionTypeObject<FanucMotionSetup>().JointMotionData.MaxJointSpeed);
-			}
-		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<Comau_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
 	}

@@ -2,7 +2,6 @@ using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.RobotBrands.Denso;
-using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -126,25 +125,6 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ActivatingShowsRobotAndToolingInTheStatusBar()
-		{
-			using (var host = new PaneHost())
-			{
-				var settings = host.Database.Load<GeneralSettingsEntity>();
-				settings.CurrentRobotFileName = "robots/vs068.rob";
-				settings.CurrentSpindleFileName = "tools/spindle1.tool";
-
-				Open<Denso_UCMotion>();
-				Assert.Equal("Robot: VS068", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-
-				StatusBarService.ClearStatusbar();
-				Open<Denso_UCMotionOverride>(1);
-				Assert.Equal("Robot: VS068", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-			}
-		}
 
 		[Fact]
 		public void ClearUnchecksTheTerminationsAndTheConversionAndLeavingKeepsTheSavedTerminations()
@@ -254,19 +234,6 @@ namespace Raltevio.RobotBrands.Tests
 				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
 				Assert.False(config.IsOverride);
 				Assert.Equal(20u, config.GetMotionTypeObject<FanucMotionSetup>().JointMotionData.MaxJointSpeed);
-			}
-		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<Denso_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
 	}

@@ -3,7 +3,6 @@ using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using Raltevio.RobotBrands.Fanuc;
-using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -172,25 +171,6 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ActivatingShowsRobotAndToolingInTheStatusBar()
-		{
-			using (var host = new PaneHost())
-			{
-				var settings = host.Database.Load<GeneralSettingsEntity>();
-				settings.CurrentRobotFileName = "robots/r2000ib.rob";
-				settings.CurrentSpindleFileName = "tools/spindle1.tool";
-
-				Open<Fanuc_UCMotion>();
-				Assert.Equal("Robot: R2000IB", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-
-				StatusBarService.ClearStatusbar();
-				Open<Fanuc_UCMotionOverride>(1);
-				Assert.Equal("Robot: R2000IB", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-			}
-		}
 
 		[Fact]
 		public void OverrideShowsDefaultsWhereTheFirstOperationHasNone()
@@ -264,19 +244,6 @@ namespace Raltevio.RobotBrands.Tests
 				Assert.False(config.IsOverride);
 				Assert.Equal(30u, config.GetMotionTypeObject<FanucMotionSetup>().LinearMotionData.CNTValue);
 				Assert.False(host.Database.Load<RmOperationEntity>(2).Overrides.MotionConfig.IsOverride);
-			}
-		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<Fanuc_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
 	}

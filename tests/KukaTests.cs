@@ -229,18 +229,5 @@ namespace Raltevio.RobotBrands.Tests
 				Assert.Equal(80u, config.GetMotionTypeObject<KukaMotionSetup>().PTPMotionData.MaxSpeed);
 			}
 		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<Kuka_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
-			}
-		}
 	}
 }

@@ -3,7 +3,6 @@ using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using Raltevio.RobotBrands.Mitsubishi;
-using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -71,21 +70,6 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ActivatingShowsRobotAndToolingInTheStatusBar()
-		{
-			using (var host = new PaneHost())
-			{
-				var settings = host.Database.Load<GeneralSettingsEntity>();
-				settings.CurrentRobotFileName = "robots/rv7f.rob";
-				settings.CurrentSpindleFileName = "tools/spindle1.tool";
-
-				Open<Mitsubishi_UCMotion>();
-
-				Assert.Equal("Robot: RV7F", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-			}
-		}
 
 		[Fact]
 		public void OnlyTheCntTerminationEnablesTheCntField()
@@ -252,19 +236,6 @@ namespace Raltevio.RobotBrands.Tests
 				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
 				Assert.False(config.IsOverride);
 				Assert.Equal(30u, config.GetMotionTypeObject<FanucMotionSetup>().JointMotionData.MaxJointSpeed);
-			}
-		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<Mitsubishi_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
 	}

@@ -2,7 +2,6 @@ using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.RobotBrands.Motoman;
-using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -62,21 +61,6 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ActivatingShowsRobotAndToolingInTheStatusBar()
-		{
-			using (var host = new PaneHost())
-			{
-				var settings = host.Database.Load<GeneralSettingsEntity>();
-				settings.CurrentRobotFileName = "robots/mh12.rob";
-				settings.CurrentSpindleFileName = "tools/gripper.tool";
-
-				Open<Motoman_UCMotion>();
-
-				Assert.Equal("Robot: MH12", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: GRIPPER", StatusBarService.GetMessage(1));
-			}
-		}
 
 		[Fact]
 		public void PositionLevelRadiosEnableTheirLevelFields()
@@ -230,19 +214,6 @@ namespace Raltevio.RobotBrands.Tests
 				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
 				Assert.False(config.IsOverride);
 				Assert.Equal(70u, config.GetMotionTypeObject<MotomanMotionSetup>().JointMotionData.MaxSpeed);
-			}
-		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<Motoman_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
 	}

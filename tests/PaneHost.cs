@@ -34,7 +34,12 @@ namespace Raltevio.RobotBrands.Tests
 		/// <summary>Creates the pane with these operations checked and activates it.</summary>
 		public static T Open<T>(params short[] checkedOperations) where T : UCGeneric
 		{
-			var pane = (T)Activator.CreateInstance(typeof(T), new AddIn("pane", checkedOperations));
+			return (T)Open(typeof(T), checkedOperations);
+		}
+
+		public static UCGeneric Open(Type paneType, params short[] checkedOperations)
+		{
+			var pane = (UCGeneric)Activator.CreateInstance(paneType, new AddIn("pane", checkedOperations));
 			pane.ActivatePane();
 			return pane;
 		}

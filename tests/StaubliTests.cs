@@ -2,7 +2,6 @@ using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.RobotBrands.Staubli;
-using Raltevio.SettingsUI.StatusBar;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -122,25 +121,6 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ActivatingShowsRobotAndToolingInTheStatusBar()
-		{
-			using (var host = new PaneHost())
-			{
-				var settings = host.Database.Load<GeneralSettingsEntity>();
-				settings.CurrentRobotFileName = "robots/rx160.rob";
-				settings.CurrentSpindleFileName = "tools/spindle1.tool";
-
-				Open<Staubli_UCMotion>();
-				Assert.Equal("Robot: RX160", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-
-				StatusBarService.ClearStatusbar();
-				Open<Staubli_UCMotionOverride>(1);
-				Assert.Equal("Robot: RX160", StatusBarService.GetMessage(0));
-				Assert.Equal("Tooling: SPINDLE1", StatusBarService.GetMessage(1));
-			}
-		}
 
 		[Fact]
 		public void ClearUnchecksTheChoicesAndLeavingKeepsTheStoredBlend()
@@ -246,19 +226,6 @@ namespace Raltevio.RobotBrands.Tests
 				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
 				Assert.False(config.IsOverride);
 				Assert.Equal(70u, config.GetMotionTypeObject<StaubliMotionSetup>().JointMotionData.MaxSpeed);
-			}
-		}
-
-		[Fact]
-		public void OverrideLoadsFromFileAsTheUserSettingSays()
-		{
-			using (new PaneHost())
-			{
-				var pane = Open<Staubli_UCMotionOverride>(1);
-				Assert.True(pane.CanLoadPaneFromFile());
-
-				SetLoadMotionOverride(false);
-				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
 	}
