@@ -1,22 +1,42 @@
+using System;
+using System.Linq;
 using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
 using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
-using Raltevio.RobotBrands.Fanuc;
 using Raltevio.UI.Basic;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
 
 namespace Raltevio.RobotBrands.Tests
 {
-	public class FanucTests
+	/// <summary>
+	/// The Fanuc, Comau, Denso and Mitsubishi panes: the same controls, rules and setup (FanucMotionSetup)
+	/// under their own brands.
+	/// </summary>
+	public class FanucShapeTests
 	{
-		[Fact]
-		public void MotionTabShowsDefaultsOnNewDatabase()
+		public static TheoryData<Type> OverridePanes => new TheoryData<Type>
+		{
+			typeof(Fanuc.Fanuc_UCMotionOverride),
+			typeof(Comau.Comau_UCMotionOverride),
+			typeof(Denso.Denso_UCMotionOverride),
+			typeof(Mitsubishi.Mitsubishi_UCMotionOverride),
+		};
+
+		/// <summary>The brand the pane saves under: the last part of its namespace names it.</summary>
+		private static RobotBrandType BrandOf(Type pane)
+		{
+			return (RobotBrandType)Enum.Parse(typeof(RobotBrandType), pane.Namespace.Split('.').Last());
+		}
+
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void MotionTabShowsDefaultsOnNewDatabase(Type overridePane)
 		{
 			using (new PaneHost())
 			{
-				var pane = Open<Fanuc_UCMotion>();
+				var pane = Open(overridePane.BaseType);
 
 				foreach (string move in new[] { "J", "L", "C" })
 				{
@@ -33,12 +53,13 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void MotionTabSavesOnLeavingAndShowsItFromTheFile()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void MotionTabSavesOnLeavingAndShowsItFromTheFile(Type overridePane)
 		{
 			using (var host = new PaneHost())
 			{
-				var pane = Open<Fanuc_UCMotion>();
+				var pane = Open(overridePane.BaseType);
 				Get<RadioButton>(pane, "rbtnNoTermJ").Checked = true;
 				Get<RadioButton>(pane, "rbtnFineC").Checked = true;
 				Get<NumericUpDown>(pane, "nudCNTL").Value = 40;
@@ -51,9 +72,9 @@ namespace Raltevio.RobotBrands.Tests
 				pane.DeactivatePane();
 
 				host.Reopen();
-				var again = Open<Fanuc_UCMotion>();
+				var again = Open(overridePane.BaseType);
 
-				Assert.Equal(RobotBrandType.Fanuc, host.Database.Load<GlobalsEntity>().MotionSettings.Brand);
+				Assert.Equal(BrandOf(overridePane), host.Database.Load<GlobalsEntity>().MotionSettings.Brand);
 				Assert.True(Get<RadioButton>(again, "rbtnNoTermJ").Checked);
 				Assert.True(Get<RadioButton>(again, "rbtnCNTL").Checked);
 				Assert.True(Get<RadioButton>(again, "rbtnFineC").Checked);
@@ -67,21 +88,24 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void CntRadioEnablesTheCntFieldAndFineOrNoTerminationDisableIt()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void CntRadioEnablesTheCntFieldAndFineOrNoTerminationDisableIt(Type overridePane)
 		{
 			using (new PaneHost())
 			{
-				var pane = Open<Fanuc_UCMotion>();
+				var pane = Open(overridePane.BaseType);
 				foreach (string move in new[] { "J", "L", "C" })
 				{
 					var cnt = Get<NumericUpDown>(pane, "nudCNT" + move);
 
 					Get<RadioButton>(pane, "rbtnCNT" + move).Checked = true;
 					Assert.True(cnt.Enabled);
+					Assert.True(Get<Label>(pane, "lblCNT" + move).Enabled);
 
 					Get<RadioButton>(pane, "rbtnFine" + move).Checked = true;
 					Assert.False(cnt.Enabled);
+					Assert.False(Get<Label>(pane, "lblCNT" + move).Enabled);
 
 					Get<RadioButton>(pane, "rbtnCNT" + move).Checked = true;
 					Get<RadioButton>(pane, "rbtnNoTerm" + move).Checked = true;
@@ -91,12 +115,13 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void EachAccBoxEnablesItsAccField()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void EachAccBoxEnablesItsAccField(Type overridePane)
 		{
 			using (new PaneHost())
 			{
-				var pane = Open<Fanuc_UCMotion>();
+				var pane = Open(overridePane.BaseType);
 				foreach (string move in new[] { "J", "L", "C" })
 				{
 					var acc = Get<NumericUpDown>(pane, "nudACC" + move);
@@ -112,12 +137,13 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void JointToLinearBoxEnablesItsSpeedAndInformsTheHost()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void JointToLinearBoxEnablesItsSpeedAndInformsTheHost(Type overridePane)
 		{
 			using (new PaneHost())
 			{
-				var pane = Open<Fanuc_UCMotion>();
+				var pane = Open(overridePane.BaseType);
 				var speed = Get<NumericUpDown>(pane, "nudJointToLinearSpeed");
 				int informed = 0;
 				pane.ComponentsInformed += (s, e) => informed++;
@@ -136,12 +162,13 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void ClearUnchecksTerminationsAndConversionAndLeavingKeepsTheStoredTerminations()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void ClearUnchecksTerminationsAndConversionAndLeavingKeepsTheStoredTerminations(Type overridePane)
 		{
 			using (var host = new PaneHost())
 			{
-				var pane = Open<Fanuc_UCMotion>();
+				var pane = Open(overridePane.BaseType);
 				Get<RadioButton>(pane, "rbtnCNTJ").Checked = true;
 				Get<CheckBox>(pane, "chkACCJ").Checked = true;
 				Get<CheckBox>(pane, "cbxJointToLinear").Checked = true;
@@ -164,7 +191,7 @@ namespace Raltevio.RobotBrands.Tests
 				pane.DeactivatePane();
 
 				host.Reopen();
-				var again = Open<Fanuc_UCMotion>();
+				var again = Open(overridePane.BaseType);
 				Assert.True(Get<RadioButton>(again, "rbtnFineJ").Checked);
 				Assert.True(Get<RadioButton>(again, "rbtnCNTL").Checked);
 				Assert.True(Get<CheckBox>(again, "chkACCJ").Checked);
@@ -172,12 +199,13 @@ namespace Raltevio.RobotBrands.Tests
 		}
 
 
-		[Fact]
-		public void OverrideShowsDefaultsWhereTheFirstOperationHasNone()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void OverrideShowsDefaultsWhereTheFirstOperationHasNone(Type overridePane)
 		{
 			using (new PaneHost())
 			{
-				var pane = Open<Fanuc_UCMotionOverride>(1, 2);
+				var pane = Open(overridePane, 1, 2);
 
 				Assert.True(Get<RadioButton>(pane, "rbtnFineJ").Checked);
 				Assert.True(Get<RadioButton>(pane, "rbtnCNTL").Checked);
@@ -187,18 +215,19 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void OverrideShowsTheFirstOperationAndWritesEveryCheckedOperation()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void OverrideShowsTheFirstOperationAndWritesEveryCheckedOperation(Type overridePane)
 		{
 			using (var host = new PaneHost())
 			{
-				var first = Open<Fanuc_UCMotionOverride>(1);
+				var first = Open(overridePane, 1);
 				Get<NumericUpDown>(first, "nudCNTL").Value = 30;
 				Get<CheckBox>(first, "chkPTHL").Checked = true;
 				first.DeactivatePane();
 
 				host.Reopen();
-				var pane = Open<Fanuc_UCMotionOverride>(1, 2);
+				var pane = Open(overridePane, 1, 2);
 				Assert.Equal(30m, Get<NumericUpDown>(pane, "nudCNTL").Value);
 				Assert.True(Get<CheckBox>(pane, "chkPTHL").Checked);
 				Get<RadioButton>(pane, "rbtnNoTermJ").Checked = true;
@@ -212,7 +241,7 @@ namespace Raltevio.RobotBrands.Tests
 					MotionSettings config = host.Database.Load<RmOperationEntity>(id).Overrides.MotionConfig;
 					var setup = config.GetMotionTypeObject<FanucMotionSetup>();
 					Assert.True(config.IsOverride);
-					Assert.Equal(RobotBrandType.Fanuc, config.Brand);
+					Assert.Equal(BrandOf(overridePane), config.Brand);
 					Assert.Equal((uint)TerminationType.NoTermination, setup.JointMotionData.TerminationType);
 					Assert.True(setup.JointMotionData.UseAcceleration);
 					Assert.Equal(150u, setup.JointMotionData.ACCValue);
@@ -224,17 +253,18 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
-		[Fact]
-		public void HiddenOverrideTurnsTheOverrideOffAndKeepsItsValues()
+		[Theory]
+		[MemberData(nameof(OverridePanes))]
+		public void HiddenOverrideTurnsTheOverrideOffAndKeepsItsValues(Type overridePane)
 		{
 			using (var host = new PaneHost())
 			{
-				var first = Open<Fanuc_UCMotionOverride>(1);
+				var first = Open(overridePane, 1);
 				Get<NumericUpDown>(first, "nudCNTL").Value = 30;
 				first.DeactivatePane();
 
 				host.Reopen();
-				var pane = Open<Fanuc_UCMotionOverride>(1, 2);
+				var pane = Open(overridePane, 1, 2);
 				Get<NumericUpDown>(pane, "nudCNTL").Value = 70;
 				pane.Params.IsVisible = false;
 				pane.DeactivatePane();
