@@ -67,5 +67,21 @@ namespace Raltevio.RobotBrands.Tests
 				Assert.False(pane.CanLoadPaneFromFile());
 			}
 		}
+
+		[Theory]
+		[InlineData(typeof(Kuka.Kuka_UCMotion), typeof(Raltevio.Core.BusinessObjects.KukaMotionSetup))]
+		[InlineData(typeof(Staubli.Staubli_UCMotion), typeof(Raltevio.Core.BusinessObjects.StaubliMotionSetup))]
+		public void MotionTabSavesOverAnotherBrandsSettings(Type paneType, Type setupType)
+		{
+			using (var host = new PaneHost())
+			{
+				var pane = Open(paneType);
+				Open<ABB.ABB_UCMotion>().DeactivatePane();
+
+				pane.DeactivatePane();
+
+				Assert.IsType(setupType, host.Database.Load<GlobalsEntity>().MotionSettings.MotionTypeObject);
+			}
+		}
 	}
 }

@@ -67,7 +67,7 @@ namespace Raltevio.RobotBrands.Tests
 				Get<NumericUpDown>(pane, "nudACCC").Value = 150;
 				Get<NumericUpDown>(pane, "nudMaxJointSpeed").Value = 80;
 				Get<CheckBox>(pane, "cbxJointToLinear").Checked = true;
-				Get<NumericUpDown>(pane, "nudJointToLinearSpeed").Value = 25;
+				Get<NumericUpDown>(pane, "nudJointToLinearSpeed").Value = 25.5m;
 				Get<CheckBox>(pane, "chkPTHL").Checked = true;
 				pane.DeactivatePane();
 
@@ -83,7 +83,7 @@ namespace Raltevio.RobotBrands.Tests
 				Assert.Equal(150m, Get<NumericUpDown>(again, "nudACCC").Value);
 				Assert.Equal(80m, Get<NumericUpDown>(again, "nudMaxJointSpeed").Value);
 				Assert.True(Get<CheckBox>(again, "cbxJointToLinear").Checked);
-				Assert.Equal(25m, Get<NumericUpDown>(again, "nudJointToLinearSpeed").Value);
+				Assert.Equal(25.5m, Get<NumericUpDown>(again, "nudJointToLinearSpeed").Value);
 				Assert.True(Get<CheckBox>(again, "chkPTHL").Checked);
 			}
 		}

@@ -158,10 +158,11 @@ namespace Raltevio.RobotBrands.ABB
 			if (!motEnt.IsValid)
 			{
 				LoadPaneDefaultValues();
+				motEnt = globalsEntity.MotionSettings;
 			}
 
-			// This is read from the same entity that the defaults were written into above, so
-			// after a reset it returns the default setup.
+			// After a reset this is the entity that the defaults were written into, read again
+			// from the globals, so it returns the default setup.
 			var abbMotSet = motEnt.GetMotionTypeObject<ABBMotionSetup>();
 
 			this.cbxPTPtoLIN.Checked = abbMotSet.JointMotionData.ConvertJointToLinear;

@@ -95,9 +95,10 @@ namespace Raltevio.RobotBrands.ABB
 
 			if (!or0.IsValid)
 			{
-				// Defaults are written into op0.Overrides, but or0 is still the object read above,
-				// so its MotionConfig is what gets shown next.
+				// Defaults are written into op0.Overrides, which is read again so that they are
+				// what gets shown next.
 				LoadPaneDefaultValues();
+				or0 = op0.Overrides;
 			}
 
 			MotionSettings motionSettings = or0.MotionConfig;

@@ -75,6 +75,7 @@ namespace Raltevio.RobotBrands.Comau
             if (!motionEntity.IsValid)
             {
                 LoadPaneDefaultValues();
+                motionEntity = globalsEntity.MotionSettings;
             }
 
 
@@ -189,9 +190,7 @@ namespace Raltevio.RobotBrands.Comau
             }
 
             setup.JointMotionData.ConvertJointToLinear = this.cbxJointToLinear.Checked;
-            // nudJointToLinearSpeed shows three decimal places, but the cast keeps only the whole
-            // part. For example, 1.875 is saved as 1.
-            setup.JointMotionData.JointToLinearSpeed = (uint)this.nudJointToLinearSpeed.Value;
+            setup.JointMotionData.JointToLinearSpeed = this.nudJointToLinearSpeed.Value;
 
             setup.LinearMotionData.CNTValue = (uint)this.nudCNTL.Value;
             setup.LinearMotionData.ACCValue = (uint)this.nudACCL.Value;

@@ -81,12 +81,12 @@ namespace Raltevio.RobotBrands.Comau
 
 			var overrideEntity = operation.Overrides ?? new OverridablesEntity(operation);
 
-			// Defaults replace the operation's Overrides in memory, but overrideEntity still holds
-			// the earlier object, so the values read below come from it, not from the new
-			// defaults.
+			// Defaults replace the operation's Overrides in memory, and overrideEntity is read
+			// again, so the values read below are the new defaults.
 			if (!overrideEntity.IsValid)//Defaults
 			{
 				LoadPaneDefaultValues();
+				overrideEntity = operation.Overrides;
 			}
 			var motionObject = overrideEntity.MotionConfig;
 			// The brand is set before the typed setup is fetched, and the Comau pane reads and
@@ -274,7 +274,7 @@ namespace Raltevio.RobotBrands.Comau
 				}
 
 				motionDetails.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-				motionDetails.JointMotionData.JointToLinearSpeed = (UInt32)nudJointToLinearSpeed.Value;
+				motionDetails.JointMotionData.JointToLinearSpeed = nudJointToLinearSpeed.Value;
 
 				motionDetails.LinearMotionData.CNTValue = (UInt32)nudCNTL.Value;
 				motionDetails.LinearMotionData.ACCValue = (UInt32)nudACCL.Value;

@@ -920,11 +920,12 @@ namespace Raltevio.RobotBrands.Denso
 			if (!motionSettingsEntity.IsValid)
 			{
 				LoadPaneDefaultValues();
+				motionSettingsEntity = globalSettingsEntity.MotionSettings;
 			}
 
-			// LoadPaneDefaultValues only rewrites the in-memory entity, so motionSettingsEntity
-			// here already holds the defaults when the stored settings were invalid; nothing is
-			// saved until SavePaneData runs.
+			// LoadPaneDefaultValues only rewrites the in-memory entity, read again above, so
+			// motionSettingsEntity here holds the defaults when the stored settings were invalid;
+			// nothing is saved until SavePaneData runs.
 			FanucMotionSetup motionObject      = motionSettingsEntity.GetMotionTypeObject<FanucMotionSetup>();
 			#endregion
 
@@ -1027,9 +1028,7 @@ namespace Raltevio.RobotBrands.Denso
 				motionObject.LinearMotionData.TerminationType = 2;
 			
 			motionObject.JointMotionData.ConvertJointToLinear    = cbxJointToLinear.Checked;
-			// This control shows three decimal places but the cast keeps only the whole part, so
-			// 2.750 is saved as 2 and reads back as 2.000.
-			motionObject.JointMotionData.JointToLinearSpeed      = (UInt32)nudJointToLinearSpeed.Value;
+			motionObject.JointMotionData.JointToLinearSpeed      = nudJointToLinearSpeed.Value;
 
 			// Load Linear from UI.
 			motionObject.LinearMotionData.CNTValue           = (UInt32) this.nudCNTL.Value;

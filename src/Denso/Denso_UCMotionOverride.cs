@@ -93,12 +93,13 @@ namespace Raltevio.RobotBrands.Denso
             var opCodes = GetCheckedOperations();
             var operation = DbFacade.Current.Load<RmOperationEntity>( opCodes[0] );
             var overridables = operation.Overrides ?? new OverridablesEntity( operation );
-            // An invalid overridables entity gets defaults written onto the loaded operation, but
-            // the local variable still refers to the old entity, so the values read below come
-            // from it rather than from the defaults.
+            // An invalid overridables entity gets defaults written onto the loaded operation, and
+            // the local variable is read again from it, so the values read below are the
+            // defaults.
             if ( !overridables.IsValid )
             {
                 LoadPaneDefaultValues();
+                overridables = operation.Overrides;
             }
             var motion = overridables.MotionConfig;
             motion.Brand = RobotBrandType.Denso;
@@ -279,7 +280,7 @@ namespace Raltevio.RobotBrands.Denso
                     setup.LinearMotionData.TerminationType = 2;
 
                 setup.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-                setup.JointMotionData.JointToLinearSpeed = (uint)nudJointToLinearSpeed.Value;
+                setup.JointMotionData.JointToLinearSpeed = nudJointToLinearSpeed.Value;
 
                 setup.LinearMotionData.CNTValue = (uint)nudCNTL.Value;
                 setup.LinearMotionData.ACCValue = (uint)nudACCL.Value;

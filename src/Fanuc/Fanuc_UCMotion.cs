@@ -77,12 +77,12 @@ namespace Raltevio.RobotBrands.Fanuc
     {
       GlobalsEntity entity = DbFacade.Current.Load<GlobalsEntity>();
       MotionEntity motionEntity = entity.MotionSettings ?? new MotionEntity(entity);
-      // An invalid entity is reset to defaults on the GlobalsEntity instance loaded here. The
-      // reads below still go through motionEntity, which may not be the object that got the
-      // defaults.
+      // An invalid entity is reset to defaults on the GlobalsEntity instance loaded here, and
+      // motionEntity is read again from it, so the reads below get the defaults.
       if (!motionEntity.IsValid)
       {
         LoadPaneDefaultValues();
+        motionEntity = entity.MotionSettings;
       }
 
       // The result is used without a null check here, while the save and default paths fall back
@@ -187,9 +187,7 @@ namespace Raltevio.RobotBrands.Fanuc
         ms.LinearMotionData.TerminationType = 2;
 
       ms.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-      // This spinner shows three decimal places, and the cast to uint drops the fraction. For
-      // example, 12.750 is stored as 12, so the value can change after a save and reload.
-      ms.JointMotionData.JointToLinearSpeed = (uint)nudJointToLinearSpeed.Value;
+      ms.JointMotionData.JointToLinearSpeed = nudJointToLinearSpeed.Value;
 
       ms.LinearMotionData.CNTValue = (uint)nudCNTL.Value;
       ms.LinearMotionData.ACCValue = (uint)nudACCL.Value;
@@ -472,10 +470,12 @@ namespace Raltevio.RobotBrands.Fanuc
         lblACCC.Enabled = false;
         nudACCC.Enabled = false;
       }
+      if (IsLoaded)
+        IsDirty = true;
     }
 
     /// <summary>
-    /// This handler also leaves IsDirty alone. Because radio buttons in a group raise
+    /// This handler leaves IsDirty alone. Because radio buttons in a group raise
     /// CheckedChanged on both the old and the new choice, selecting continuous is usually tracked
     /// by the other button's handler.
     /// </summary>

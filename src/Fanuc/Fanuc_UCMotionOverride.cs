@@ -71,12 +71,12 @@ namespace Raltevio.RobotBrands.Fanuc
 			List<short> ids = this.GetCheckedOperations();
 			RmOperationEntity operation = DbFacade.Current.Load<RmOperationEntity>(ids[0]);
 			OverridablesEntity overrides = operation.Overrides ?? new OverridablesEntity(operation);
-			// An invalid override set is replaced by defaults before reading, but the MotionConfig
-			// read below still comes from this local overrides instance, not from the one
-			// LoadPaneDefaultValues assigns to the operation.
+			// An invalid override set is replaced by defaults before reading, and the MotionConfig
+			// read below comes from the overrides LoadPaneDefaultValues assigns to the operation.
 			if (!overrides.IsValid)
 			{
 				this.LoadPaneDefaultValues();
+				overrides = operation.Overrides;
 			}
 			MotionSettings motion = overrides.MotionConfig;
 			motion.Brand = RobotBrandType.Fanuc;
@@ -247,7 +247,7 @@ namespace Raltevio.RobotBrands.Fanuc
 				}
 
 				ft.JointMotionData.ConvertJointToLinear = this.cbxJointToLinear.Checked;
-				ft.JointMotionData.JointToLinearSpeed = (uint) this.nudJointToLinearSpeed.Value;
+				ft.JointMotionData.JointToLinearSpeed = this.nudJointToLinearSpeed.Value;
 				ft.LinearMotionData.CNTValue = (uint) this.nudCNTL.Value;
 				ft.LinearMotionData.ACCValue = (uint) this.nudACCL.Value;
 				ft.LinearMotionData.UseAcceleration = this.chkACCL.Checked;

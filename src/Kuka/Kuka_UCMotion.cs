@@ -90,6 +90,7 @@ namespace Raltevio.RobotBrands.Kuka
                 // Defaults are only placed on globals.MotionSettings in memory here; they reach
                 // the database on the next SavePaneData.
                 LoadPaneDefaultValues();
+                motionsData = globals.MotionSettings;
             }
 
             var kukaMotionConfiguration = motionsData.GetMotionTypeObject<KukaMotionSetup>();
@@ -151,9 +152,9 @@ namespace Raltevio.RobotBrands.Kuka
             var globals = DbFacade.Current.Load<GlobalsEntity>();
             var motionEntity = globals.MotionSettings ?? new MotionEntity(globals);
             motionEntity.Brand = RobotBrandType.KukaTypeBrand;
-            // The stored object must be a KukaMotionSetup or null; when it is null, a fresh setup
-            // is filled from the UI.
-            var kukaMotionConfiguration = (KukaMotionSetup)motionEntity.MotionTypeObject ?? new KukaMotionSetup();
+            // When no KukaMotionSetup is stored (none, or another brand's), a fresh setup is filled
+            // from the UI.
+            var kukaMotionConfiguration = motionEntity.MotionTypeObject as KukaMotionSetup ?? new KukaMotionSetup();
 
             //positionning Axis Dest
             if (rbtnPosJ0.Checked)

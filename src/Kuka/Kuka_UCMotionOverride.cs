@@ -82,12 +82,12 @@ namespace Raltevio.RobotBrands.Kuka
             List<short> operations = GetCheckedOperations();
             RmOperationEntity op = Raltevio.BusinessLayer.DbFacade.Current.Load<RmOperationEntity>(operations[0]);
             OverridablesEntity motionOverride = op.Overrides ?? new OverridablesEntity(op);
-            // When the override is invalid, the defaults are written onto op.Overrides of a
-            // separately loaded entity. motionOverride still points at the earlier object, so the
-            // fields below are read from it, not from the fresh defaults.
+            // When the override is invalid, the defaults are written onto op.Overrides, and
+            // motionOverride is read again from it, so the fields below get the fresh defaults.
             if (!motionOverride.IsValid)
             {
                 LoadPaneDefaultValues();
+                motionOverride = op.Overrides;
             }
             MotionSettings motionSettings = motionOverride.MotionConfig;
             motionSettings.Brand = RobotBrandType.KukaTypeBrand;

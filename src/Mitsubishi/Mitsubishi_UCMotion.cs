@@ -105,10 +105,11 @@ namespace Raltevio.RobotBrands.Mitsubishi
             // still has an object to read from.
             var motionEntity = global.MotionSettings ?? new MotionEntity(global);
             // For an invalid entity, the defaults are written onto the globals' motion settings,
-            // and reading then continues from the local entity.
+            // and reading then continues from them.
             if (!motionEntity.IsValid)
             {
                 LoadPaneDefaultValues();
+                motionEntity = global.MotionSettings;
             }
 
             // The motion setup is read through the shared FanucMotionSetup type, and SavePaneData
@@ -231,9 +232,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
 
             //joint to linear
             motionOption.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-            // This control has DecimalPlaces = 3, so the cast to uint discards the fraction, and a
-            // value typed as 0.5 is saved as 0.
-            motionOption.JointMotionData.JointToLinearSpeed = (uint)nudJointToLinearSpeed.Value;
+            motionOption.JointMotionData.JointToLinearSpeed = nudJointToLinearSpeed.Value;
 
             motionOption.LinearMotionData.CNTValue = (uint)nudCNTL.Value;
             motionOption.LinearMotionData.ACCValue = (uint)nudACCL.Value;

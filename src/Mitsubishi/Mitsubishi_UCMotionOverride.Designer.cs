@@ -80,6 +80,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
             if (!overrides.IsValid)
             {
                 LoadPaneDefaultValues();
+                overrides = op.Overrides;
             }
             MotionSettings motionConfig = overrides.MotionConfig;
             motionConfig.Brand = RobotBrandType.Mitsubishi;
@@ -239,7 +240,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
                 }
 
                 motionTypeObject.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-                motionTypeObject.JointMotionData.JointToLinearSpeed = (uint)nudJointToLinearSpeed.Value;
+                motionTypeObject.JointMotionData.JointToLinearSpeed = nudJointToLinearSpeed.Value;
                 motionTypeObject.LinearMotionData.CNTValue = (uint)nudCNTL.Value;
                 motionTypeObject.LinearMotionData.ACCValue = (uint)nudACCL.Value;
                 motionTypeObject.LinearMotionData.UseAcceleration = chkACCL.Checked;

@@ -57,12 +57,12 @@ namespace Raltevio.RobotBrands.Motoman
             // stored data.
             MotionEntity lobjMotion = (lobjGlobal.MotionSettings) ?? new MotionEntity(lobjGlobal);
 
-            // The defaults are written into lobjGlobal.MotionSettings, not into lobjMotion, so
-            // reading from lobjMotion below relies on the global entity handing back the same
-            // instance it was given.
+            // The defaults are written into lobjGlobal.MotionSettings, so lobjMotion is read again
+            // from it before the reads below.
             if (lobjMotion.IsValid == false)
             {
                 this.LoadPaneDefaultValues();
+                lobjMotion = lobjGlobal.MotionSettings;
             }
 
             Core.BusinessObjects.MotomanMotionSetup lobjMotionSetup = lobjMotion.GetMotionTypeObject<Core.BusinessObjects.MotomanMotionSetup>();
@@ -139,9 +139,7 @@ namespace Raltevio.RobotBrands.Motoman
             // dropped.
             lobjMotionSetup.JointMotionData.MaxSpeed = (uint)nudJSpeed.Value;
             lobjMotionSetup.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-            // The cast drops the three decimal places the control allows; e.g. 12.750 is stored as
-            // 12.
-            lobjMotionSetup.JointMotionData.JointToLinearSpeed = (uint)nudJointToLinear.Value;
+            lobjMotionSetup.JointMotionData.JointToLinearSpeed = nudJointToLinear.Value;
 
             if (this.rbtnNoPLL.Checked)
             {

@@ -84,11 +84,12 @@ namespace Raltevio.RobotBrands.Motoman
 	
 
 			// When the overrides are not valid, defaults are written onto the first operation
-			// first, and the values below are still read from ov.MotionConfig, so the same path
-			// fills the controls in both cases.
+			// first and ov is read again from it, so the values below come from ov.MotionConfig
+			// and the same path fills the controls in both cases.
 			if (!ov.IsValid)
 			{
 				LoadPaneDefaultValues();
+				ov = firstOp.Overrides;
 
 			}
 			
@@ -198,7 +199,7 @@ namespace Raltevio.RobotBrands.Motoman
 				// allows; e.g. 37.9 is saved as 37.
 				objmot.JointMotionData.MaxSpeed = (uint)nudJSpeed.Value;
 				objmot.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-				objmot.JointMotionData.JointToLinearSpeed = (uint)nudJointToLinear.Value;
+				objmot.JointMotionData.JointToLinearSpeed = nudJointToLinear.Value;
 
 				if (rbtnNoPLL.Checked)
 					objmot.LinearMotionData.UsePositionLevel = false;

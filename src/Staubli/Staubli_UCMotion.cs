@@ -76,6 +76,7 @@ namespace Raltevio.RobotBrands.Staubli
       if (!motionEntity.IsValid)
       {
         LoadPaneDefaultValues();
+        motionEntity = globalsEntity.MotionSettings;
       }
 
       StaubliMotionSetup staubliMotionSetup = motionEntity.GetMotionTypeObject<StaubliMotionSetup>();
@@ -154,9 +155,8 @@ namespace Raltevio.RobotBrands.Staubli
       // stored as Staubli.
       motionEntity.Brand = RobotBrandType.Staubli;
 
-      // The cast assumes any existing MotionTypeObject is a StaubliMotionSetup. A new setup is
-      // used only when none is stored.
-      StaubliMotionSetup staubliMotionSetup = (StaubliMotionSetup)motionEntity.MotionTypeObject ?? new StaubliMotionSetup();
+      // A new setup is used when none is stored or the stored one belongs to another brand.
+      StaubliMotionSetup staubliMotionSetup = motionEntity.MotionTypeObject as StaubliMotionSetup ?? new StaubliMotionSetup();
 
       // Joint
       if (this.rbtnBlendJ0.Checked)
@@ -173,9 +173,7 @@ namespace Raltevio.RobotBrands.Staubli
       staubliMotionSetup.JointMotionData.JointAcceleration = (uint)this.nudAccJ.Value;
       staubliMotionSetup.JointMotionData.JointDeceleration = (uint)this.nudDeccJ.Value;
       staubliMotionSetup.JointMotionData.ConvertJointToLinear = this.cbxJointToLinear.Checked;
-      // nudJointToLinear allows three decimal places, but only the whole part is stored. For
-      // example, 12.750 is saved as 12.
-      staubliMotionSetup.JointMotionData.JointToLinearSpeed = (uint)this.nudJointToLinear.Value;
+      staubliMotionSetup.JointMotionData.JointToLinearSpeed = this.nudJointToLinear.Value;
 
       // Linear
       staubliMotionSetup.LinearMotionData.MaxSpeed = (uint)this.nudLSpeed.Value;

@@ -108,12 +108,12 @@ namespace Raltevio.RobotBrands.Staubli
             List<short> opIds = GetCheckedOperations();
             RmOperationEntity firstOp = DbFacade.Current.Load<RmOperationEntity>(opIds[0]);
             var overDataEntity = firstOp.Overrides ?? new OverridablesEntity(firstOp);
-            // An invalid override set first gets defaults written onto firstOp.Overrides. The code
-            // below still reads from overDataEntity, which is a different object when firstOp had
-            // no overrides at first.
+            // An invalid override set first gets defaults written onto firstOp.Overrides, which the
+            // code below reads again.
             if (!overDataEntity.IsValid)
             {
                 LoadPaneDefaultValues();
+                overDataEntity = firstOp.Overrides;
             }
 
             MotionSettings motionConfig = overDataEntity.MotionConfig;
@@ -289,7 +289,7 @@ namespace Raltevio.RobotBrands.Staubli
                 staubliMotion.CircularMotionData.JointAcceleration = (uint) nudAccC.Value;
                 staubliMotion.CircularMotionData.JointDeceleration = (uint) nudDeccC.Value;
                 staubliMotion.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
-                staubliMotion.JointMotionData.JointToLinearSpeed = (uint) nudJointToLinear.Value;
+                staubliMotion.JointMotionData.JointToLinearSpeed = nudJointToLinear.Value;
                 if (rbtnBlendL0.Checked)
                 {
                     staubliMotion.LinearMotionData.UseBlend = false;

@@ -29,7 +29,7 @@ namespace Raltevio.Core.BusinessObjects
 
 		public bool ConvertJointToLinear { get; set; }
 
-		public uint JointToLinearSpeed { get; set; }
+		public decimal JointToLinearSpeed { get; set; }
 	}
 
 	public class FanucLinearMotionData : FanucMotionData

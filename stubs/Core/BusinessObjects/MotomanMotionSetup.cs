@@ -23,6 +23,6 @@ namespace Raltevio.Core.BusinessObjects
 
 		public bool ConvertJointToLinear { get; set; }
 
-		public uint JointToLinearSpeed { get; set; }
+		public decimal JointToLinearSpeed { get; set; }
 	}
 }
