@@ -1,4 +1,6 @@
 using System;
+using System.Text;
+using System.Windows.Forms;
 using Raltevio.BusinessLayer;
 using Raltevio.SettingsUI.StatusBar;
 using Xunit;
@@ -54,6 +56,42 @@ namespace Raltevio.RobotBrands.Tests
 			}
 		}
 
+		/// <summary>Every value that the pane's controls show.</summary>
+		private static string Shown(Control pane)
+		{
+			var shown = new StringBuilder();
+			foreach (Control control in pane.Controls)
+			{
+				shown.Append(control.Name).Append('=').Append(
+					control is NumericUpDown number ? number.Value.ToString() :
+					control is CheckBox box ? box.Checked.ToString() :
+					control is RadioButton radio ? radio.Checked.ToString() :
+					control is ComboBox list ? list.SelectedIndex.ToString() :
+					control is TextBox text ? text.Text : string.Empty).Append(' ').Append(Shown(control));
+			}
+			return shown.ToString();
+		}
+
+		[Theory]
+		[MemberData(nameof(Panes))]
+		public void PaneShowsItsDefaultsOverAnotherBrandsSettings(Type paneType)
+		{
+			string defaults;
+			using (new PaneHost())
+			{
+				defaults = Shown(Open(paneType, 1));
+			}
+			using (var host = new PaneHost())
+			{
+				Type other = paneType.Namespace.EndsWith("ABB") ? typeof(Kuka.Kuka_UCMotionOverride) : typeof(ABB.ABB_UCMotionOverride);
+				Open(other.BaseType).DeactivatePane();
+				Open(other, 1).DeactivatePane();
+
+				host.Reopen();
+				Assert.Equal(defaults, Shown(Open(paneType, 1)));
+			}
+		}
+
 		[Theory]
 		[MemberData(nameof(OverridePanes))]
 		public void OverrideLoadsFromFileAsTheUserSettingSays(Type paneType)
@@ -70,6 +108,7 @@ namespace Raltevio.RobotBrands.Tests
 
 		[Theory]
 		[InlineData(typeof(Kuka.Kuka_UCMotion), typeof(Raltevio.Core.BusinessObjects.KukaMotionSetup))]
+		[InlineData(typeof(Motoman.Motoman_UCMotion), typeof(Raltevio.Core.BusinessObjects.MotomanMotionSetup))]
 		[InlineData(typeof(Staubli.Staubli_UCMotion), typeof(Raltevio.Core.BusinessObjects.StaubliMotionSetup))]
 		public void MotionTabSavesOverAnotherBrandsSettings(Type paneType, Type setupType)
 		{

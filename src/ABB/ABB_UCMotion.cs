@@ -155,7 +155,7 @@ namespace Raltevio.RobotBrands.ABB
 			// check and defaults have something to work on.
 			var motEnt = globalsEntity.MotionSettings ?? new MotionEntity(globalsEntity);
 
-			if (!motEnt.IsValid)
+			if (!motEnt.IsValid || !(motEnt.MotionTypeObject is ABBMotionSetup))
 			{
 				LoadPaneDefaultValues();
 				motEnt = globalsEntity.MotionSettings;

@@ -93,7 +93,7 @@ namespace Raltevio.RobotBrands.ABB
 			// checked.
 			OverridablesEntity or0 = op0.Overrides ?? new OverridablesEntity(op0);
 
-			if (!or0.IsValid)
+			if (!or0.IsValid || !(or0.MotionConfig.MotionTypeObject is ABBMotionSetup))
 			{
 				// Defaults are written into op0.Overrides, which is read again so that they are
 				// what gets shown next.

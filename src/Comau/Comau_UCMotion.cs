@@ -72,7 +72,7 @@ namespace Raltevio.RobotBrands.Comau
             // globals entity so the reads below have an object to work on.
             MotionEntity motionEntity = (globalsEntity.MotionSettings == null) ? (new MotionEntity((Entity)globalsEntity)) : globalsEntity.MotionSettings;
 
-            if (!motionEntity.IsValid)
+            if (!motionEntity.IsValid || !(motionEntity.MotionTypeObject is FanucMotionSetup))
             {
                 LoadPaneDefaultValues();
                 motionEntity = globalsEntity.MotionSettings;

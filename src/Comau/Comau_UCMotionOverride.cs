@@ -83,7 +83,7 @@ namespace Raltevio.RobotBrands.Comau
 
 			// Defaults replace the operation's Overrides in memory, and overrideEntity is read
 			// again, so the values read below are the new defaults.
-			if (!overrideEntity.IsValid)//Defaults
+			if (!overrideEntity.IsValid || !(overrideEntity.MotionConfig.MotionTypeObject is FanucMotionSetup))//Defaults
 			{
 				LoadPaneDefaultValues();
 				overrideEntity = operation.Overrides;

@@ -917,7 +917,7 @@ namespace Raltevio.RobotBrands.Denso
 			MotionEntity motionSettingsEntity  = globalSettingsEntity.MotionSettings ?? new MotionEntity(globalSettingsEntity);
 
 			// Default values when invalid.
-			if (!motionSettingsEntity.IsValid)
+			if (!motionSettingsEntity.IsValid || !(motionSettingsEntity.MotionTypeObject is FanucMotionSetup))
 			{
 				LoadPaneDefaultValues();
 				motionSettingsEntity = globalSettingsEntity.MotionSettings;

@@ -96,7 +96,7 @@ namespace Raltevio.RobotBrands.Denso
             // An invalid overridables entity gets defaults written onto the loaded operation, and
             // the local variable is read again from it, so the values read below are the
             // defaults.
-            if ( !overridables.IsValid )
+            if ( !overridables.IsValid || !( overridables.MotionConfig.MotionTypeObject is FanucMotionSetup ) )
             {
                 LoadPaneDefaultValues();
                 overridables = operation.Overrides;

@@ -79,7 +79,7 @@ namespace Raltevio.RobotBrands.Fanuc
       MotionEntity motionEntity = entity.MotionSettings ?? new MotionEntity(entity);
       // An invalid entity is reset to defaults on the GlobalsEntity instance loaded here, and
       // motionEntity is read again from it, so the reads below get the defaults.
-      if (!motionEntity.IsValid)
+      if (!motionEntity.IsValid || !(motionEntity.MotionTypeObject is FanucMotionSetup))
       {
         LoadPaneDefaultValues();
         motionEntity = entity.MotionSettings;

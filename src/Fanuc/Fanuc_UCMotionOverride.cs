@@ -73,7 +73,7 @@ namespace Raltevio.RobotBrands.Fanuc
 			OverridablesEntity overrides = operation.Overrides ?? new OverridablesEntity(operation);
 			// An invalid override set is replaced by defaults before reading, and the MotionConfig
 			// read below comes from the overrides LoadPaneDefaultValues assigns to the operation.
-			if (!overrides.IsValid)
+			if (!overrides.IsValid || !(overrides.MotionConfig.MotionTypeObject is FanucMotionSetup))
 			{
 				this.LoadPaneDefaultValues();
 				overrides = operation.Overrides;

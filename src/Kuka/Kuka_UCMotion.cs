@@ -85,7 +85,7 @@ namespace Raltevio.RobotBrands.Kuka
             // false and triggers the defaults.
             var motionsData = globals.MotionSettings ?? new MotionEntity(globals);
             //verify if there is values in DB, if not loads defaults.
-            if (!motionsData.IsValid)
+            if (!motionsData.IsValid || !(motionsData.MotionTypeObject is KukaMotionSetup))
             {
                 // Defaults are only placed on globals.MotionSettings in memory here; they reach
                 // the database on the next SavePaneData.

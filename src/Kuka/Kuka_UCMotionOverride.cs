@@ -84,7 +84,7 @@ namespace Raltevio.RobotBrands.Kuka
             OverridablesEntity motionOverride = op.Overrides ?? new OverridablesEntity(op);
             // When the override is invalid, the defaults are written onto op.Overrides, and
             // motionOverride is read again from it, so the fields below get the fresh defaults.
-            if (!motionOverride.IsValid)
+            if (!motionOverride.IsValid || !(motionOverride.MotionConfig.MotionTypeObject is KukaMotionSetup))
             {
                 LoadPaneDefaultValues();
                 motionOverride = op.Overrides;

@@ -106,7 +106,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
             var motionEntity = global.MotionSettings ?? new MotionEntity(global);
             // For an invalid entity, the defaults are written onto the globals' motion settings,
             // and reading then continues from them.
-            if (!motionEntity.IsValid)
+            if (!motionEntity.IsValid || !(motionEntity.MotionTypeObject is FanucMotionSetup))
             {
                 LoadPaneDefaultValues();
                 motionEntity = global.MotionSettings;

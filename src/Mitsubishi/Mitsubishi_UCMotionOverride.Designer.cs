@@ -77,7 +77,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
             RmOperationEntity op = DbFacade.Current.Load<RmOperationEntity>(opIds[0]);
             OverridablesEntity overrides = op.Overrides ?? new OverridablesEntity(op);
 
-            if (!overrides.IsValid)
+            if (!overrides.IsValid || !(overrides.MotionConfig.MotionTypeObject is FanucMotionSetup))
             {
                 LoadPaneDefaultValues();
                 overrides = op.Overrides;

@@ -59,7 +59,7 @@ namespace Raltevio.RobotBrands.Motoman
 
             // The defaults are written into lobjGlobal.MotionSettings, so lobjMotion is read again
             // from it before the reads below.
-            if (lobjMotion.IsValid == false)
+            if (lobjMotion.IsValid == false || !(lobjMotion.MotionTypeObject is Core.BusinessObjects.MotomanMotionSetup))
             {
                 this.LoadPaneDefaultValues();
                 lobjMotion = lobjGlobal.MotionSettings;
@@ -117,9 +117,8 @@ namespace Raltevio.RobotBrands.Motoman
 
             lobjMotion.Brand = Core.Database.Types.RobotBrandType.Motoman;
 
-            // This is a direct cast, so a setup object of another brand would throw here, unlike
-            // the generic getter used when loading.
-            Core.BusinessObjects.MotomanMotionSetup lobjMotionSetup = (Core.BusinessObjects.MotomanMotionSetup)lobjMotion.MotionTypeObject ??
+            // A new setup is used when none is stored or the stored one belongs to another brand.
+            Core.BusinessObjects.MotomanMotionSetup lobjMotionSetup = lobjMotion.MotionTypeObject as Core.BusinessObjects.MotomanMotionSetup ??
                 new Core.BusinessObjects.MotomanMotionSetup();
 
             // Both radio buttons are tested; if neither is checked, as after ClearPaneSelection,

@@ -86,7 +86,7 @@ namespace Raltevio.RobotBrands.Motoman
 			// When the overrides are not valid, defaults are written onto the first operation
 			// first and ov is read again from it, so the values below come from ov.MotionConfig
 			// and the same path fills the controls in both cases.
-			if (!ov.IsValid)
+			if (!ov.IsValid || !(ov.MotionConfig.MotionTypeObject is MotomanMotionSetup))
 			{
 				LoadPaneDefaultValues();
 				ov = firstOp.Overrides;

@@ -73,7 +73,7 @@ namespace Raltevio.RobotBrands.Staubli
 
       // An invalid entity gets the default values written into the globals before the setup object
       // is read below.
-      if (!motionEntity.IsValid)
+      if (!motionEntity.IsValid || !(motionEntity.MotionTypeObject is StaubliMotionSetup))
       {
         LoadPaneDefaultValues();
         motionEntity = globalsEntity.MotionSettings;

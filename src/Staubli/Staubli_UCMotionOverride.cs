@@ -110,7 +110,7 @@ namespace Raltevio.RobotBrands.Staubli
             var overDataEntity = firstOp.Overrides ?? new OverridablesEntity(firstOp);
             // An invalid override set first gets defaults written onto firstOp.Overrides, which the
             // code below reads again.
-            if (!overDataEntity.IsValid)
+            if (!overDataEntity.IsValid || !(overDataEntity.MotionConfig.MotionTypeObject is StaubliMotionSetup))
             {
                 LoadPaneDefaultValues();
                 overDataEntity = firstOp.Overrides;
