@@ -454,10 +454,6 @@ namespace Raltevio.RobotBrands.Fanuc
     #endregion
 
     #region EventHandler from Circular
-    /// <summary>
-    /// Unlike the joint and linear handlers, this one does not set IsDirty. Toggling circular
-    /// acceleration alone is not tracked as a change.
-    /// </summary>
     private void On_chkACCC_CheckedChanged (object sender, EventArgs e)
     {
       if (chkACCC.Checked)
@@ -1105,8 +1101,6 @@ namespace Raltevio.RobotBrands.Fanuc
       this.nudJointToLinearSpeed.DecimalPlaces = 3;
       this.nudJointToLinearSpeed.DisableSelectDelete = true;
       this.nudJointToLinearSpeed.ForeColor = System.Drawing.Color.Black;
-      // The maximum is int.MaxValue, which is below uint.MaxValue, so the uint cast on save cannot
-      // overflow.
       this.nudJointToLinearSpeed.Maximum = new decimal(new int[] {
             2147483647,
             0,
