@@ -159,12 +159,12 @@ namespace Raltevio.RobotBrands.ABB
 
 			detail.MotionData.SingularityAvoidance = true;
 			detail.MotionData.MonitorConfig = true;
-			detail.MotionData.ZoneSize = (decimal)0.5;
+			detail.MotionData.ZoneSize = 0.5m;
 			detail.MotionData.TCPreorientation = 1;
 			detail.MotionData.ZoneSizeExternal = 1;
-			detail.MotionData.ZoneReorientation = (decimal)0.05;
-			detail.MotionData.ZoneLinearExternal = (decimal)0.5;
-			detail.MotionData.ZoneRotaryExternal = (decimal)0.05;
+			detail.MotionData.ZoneReorientation = 0.05m;
+			detail.MotionData.ZoneLinearExternal = 0.5m;
+			detail.MotionData.ZoneRotaryExternal = 0.05m;
 			// "czone" is also the name used on save when the box is left empty or blank.
 			detail.MotionData.ZoneName = "czone";
 

@@ -12,7 +12,6 @@ using Raltevio.Core.BusinessObjects;
 using Raltevio.GUI;
 using Raltevio.SharedResources;
 using Raltevio.UI.Basic;
-using Raltevio.Database;
 
 namespace Raltevio.RobotBrands.Comau
 {

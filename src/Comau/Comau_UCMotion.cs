@@ -9,8 +9,6 @@ using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database;
 using Raltevio.Core.Database.Types;
 using Raltevio.Database;
-using Raltevio.Database;
-using Raltevio.Database.EntityLayer;
 using Raltevio.GUI;
 using Raltevio.RobotBrands.Properties;
 using Raltevio.SettingsUI.StatusBar;
@@ -70,7 +68,7 @@ namespace Raltevio.RobotBrands.Comau
             GlobalsEntity globalsEntity = DbFacade.Current.Load<GlobalsEntity>();
             // When the globals have no motion settings yet, a new MotionEntity is built on the
             // globals entity so the reads below have an object to work on.
-            MotionEntity motionEntity = (globalsEntity.MotionSettings == null) ? (new MotionEntity((Entity)globalsEntity)) : globalsEntity.MotionSettings;
+            MotionEntity motionEntity = (globalsEntity.MotionSettings == null) ? (new MotionEntity(globalsEntity)) : globalsEntity.MotionSettings;
 
             if (!motionEntity.IsValid || !(motionEntity.MotionTypeObject is FanucMotionSetup))
             {
@@ -149,7 +147,7 @@ namespace Raltevio.RobotBrands.Comau
         public override bool SavePaneData()
         {
             GlobalsEntity globalsEntity = DbFacade.Current.Load<GlobalsEntity>();
-            MotionEntity motionEntity = (globalsEntity.MotionSettings == null) ? (new MotionEntity((Entity)globalsEntity)) : globalsEntity.MotionSettings;
+            MotionEntity motionEntity = (globalsEntity.MotionSettings == null) ? (new MotionEntity(globalsEntity)) : globalsEntity.MotionSettings;
             // The brand is set before the setup object is requested, and is written on every save.
             motionEntity.Brand = RobotBrandType.Comau;
             // If the entity holds no setup of this type yet, a new one is filled in and attached
@@ -218,7 +216,7 @@ namespace Raltevio.RobotBrands.Comau
             globalsEntity.MotionSettings = motionEntity;
             // Only the motion settings entity is saved; the globals entity gets the reference but
             // is not saved here.
-            DbFacade.Current.Save((Entity)globalsEntity.MotionSettings);
+            DbFacade.Current.Save(globalsEntity.MotionSettings);
 
             // Always returns true; nothing in this method reports failure.
             return true;
@@ -252,7 +250,7 @@ namespace Raltevio.RobotBrands.Comau
         protected override void LoadPaneDefaultValues()
         {
             GlobalsEntity globalsEntity = DbFacade.Current.Load<GlobalsEntity>();
-            MotionEntity motionEntity = (globalsEntity.MotionSettings == null) ? (new MotionEntity((Entity)globalsEntity)) : globalsEntity.MotionSettings;
+            MotionEntity motionEntity = (globalsEntity.MotionSettings == null) ? (new MotionEntity(globalsEntity)) : globalsEntity.MotionSettings;
             motionEntity.Brand = RobotBrandType.Comau;
             FanucMotionSetup setup = motionEntity.GetMotionTypeObject<FanucMotionSetup>()?? new FanucMotionSetup();
 
@@ -262,7 +260,7 @@ namespace Raltevio.RobotBrands.Comau
             setup.JointMotionData.UseAcceleration = false;
             setup.JointMotionData.TerminationType = 1u;
             setup.JointMotionData.ConvertJointToLinear = false;
-            setup.JointMotionData.JointToLinearSpeed = 0u;
+            setup.JointMotionData.JointToLinearSpeed = 0;
 
             setup.LinearMotionData.CNTValue = 0u;
             setup.LinearMotionData.ACCValue = 100u;

@@ -35,7 +35,7 @@ namespace Raltevio.RobotBrands.Comau
 				flags |= NodeType.LocalOperations;
 				databaseHasOverride = true;
 			}
-			Params = new NodeInfo(addIn.TagName, Properties.Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), (NodeType)flags);
+			Params = new NodeInfo(addIn.TagName, Properties.Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), flags);
 
 			// An existing override is loaded right away and the pane is marked dirty, so applying
 			// writes these values back even if the user changes nothing.

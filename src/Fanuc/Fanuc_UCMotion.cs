@@ -91,9 +91,9 @@ namespace Raltevio.RobotBrands.Fanuc
       // Stored values may lie outside the spinner range. Setting NumericUpDown.Value outside
       // Minimum..Maximum throws, so each value is clamped first. For example, a stored ACC of 0
       // shows as 1 and a stored 250 shows as 200.
-      nudCNTJ.Value = Math.Min(nudCNTJ.Maximum, Math.Max(nudCNTJ.Minimum, (decimal)ms.JointMotionData.CNTValue));
-      nudACCJ.Value = Math.Min(nudACCJ.Maximum, Math.Max(nudACCJ.Minimum, (decimal)ms.JointMotionData.ACCValue));
-      nudMaxJointSpeed.Value = Math.Min(nudMaxJointSpeed.Maximum, Math.Max(nudMaxJointSpeed.Minimum, (decimal)ms.JointMotionData.MaxJointSpeed));
+      nudCNTJ.Value = Math.Min(nudCNTJ.Maximum, Math.Max(nudCNTJ.Minimum, ms.JointMotionData.CNTValue));
+      nudACCJ.Value = Math.Min(nudACCJ.Maximum, Math.Max(nudACCJ.Minimum, ms.JointMotionData.ACCValue));
+      nudMaxJointSpeed.Value = Math.Min(nudMaxJointSpeed.Maximum, Math.Max(nudMaxJointSpeed.Minimum, ms.JointMotionData.MaxJointSpeed));
       chkACCJ.Checked = ms.JointMotionData.UseAcceleration;
       // Termination codes are 0 = no termination, 1 = fine, 2 = continuous, the same as in
       // SavePaneData. Any other stored code leaves every radio button in the group as it was.
@@ -110,8 +110,8 @@ namespace Raltevio.RobotBrands.Fanuc
           break;
       }
 
-      nudACCL.Value = Math.Min(nudACCL.Maximum, Math.Max(nudACCL.Minimum, (decimal)ms.LinearMotionData.ACCValue));
-      nudCNTL.Value = Math.Min(nudCNTL.Maximum, Math.Max(nudCNTL.Minimum, (decimal)ms.LinearMotionData.CNTValue));
+      nudACCL.Value = Math.Min(nudACCL.Maximum, Math.Max(nudACCL.Minimum, ms.LinearMotionData.ACCValue));
+      nudCNTL.Value = Math.Min(nudCNTL.Maximum, Math.Max(nudCNTL.Minimum, ms.LinearMotionData.CNTValue));
       chkACCL.Checked = ms.LinearMotionData.UseAcceleration;
       chkPTHL.Checked = ms.LinearMotionData.UsePTPmotion;
       switch (ms.LinearMotionData.TerminationType)
@@ -128,10 +128,10 @@ namespace Raltevio.RobotBrands.Fanuc
       }
 
       cbxJointToLinear.Checked = ms.JointMotionData.ConvertJointToLinear;
-      nudJointToLinearSpeed.Value = Math.Min(nudJointToLinearSpeed.Maximum, Math.Max(nudJointToLinearSpeed.Minimum, (decimal)ms.JointMotionData.JointToLinearSpeed));
+      nudJointToLinearSpeed.Value = Math.Min(nudJointToLinearSpeed.Maximum, Math.Max(nudJointToLinearSpeed.Minimum, ms.JointMotionData.JointToLinearSpeed));
 
-      nudCNTC.Value = Math.Min(nudCNTC.Maximum, Math.Max(nudCNTC.Minimum, (decimal)ms.CircularMotionData.CNTValue));
-      nudACCC.Value = Math.Min(nudACCC.Maximum, Math.Max(nudACCC.Minimum, (decimal)ms.CircularMotionData.ACCValue));
+      nudCNTC.Value = Math.Min(nudCNTC.Maximum, Math.Max(nudCNTC.Minimum, ms.CircularMotionData.CNTValue));
+      nudACCC.Value = Math.Min(nudACCC.Maximum, Math.Max(nudACCC.Minimum, ms.CircularMotionData.ACCValue));
       chkACCC.Checked = ms.CircularMotionData.UseAcceleration;
       switch (ms.CircularMotionData.TerminationType)
       {

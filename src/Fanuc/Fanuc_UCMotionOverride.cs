@@ -51,8 +51,8 @@ namespace Raltevio.RobotBrands.Fanuc
 			string robotFilename = System.IO.Path.GetFileNameWithoutExtension(DbFacade.Current.Load<GeneralSettingsEntity>().CurrentRobotFileName) ?? string.Empty;
 			string spindleFilename = System.IO.Path.GetFileNameWithoutExtension(DbFacade.Current.Load<GeneralSettingsEntity>().CurrentSpindleFileName) ?? string.Empty;
 			Raltevio.SettingsUI.StatusBar.StatusBarService.ClearStatusbar();
-			Raltevio.SettingsUI.StatusBar.StatusBarService.SetMessage(Raltevio.GUI.RmResouces.RalteVioGenericRobot + " " + robotFilename.ToUpperInvariant(), (byte) 0);
-			Raltevio.SettingsUI.StatusBar.StatusBarService.SetMessage(Raltevio.GUI.RmResouces.RalteVioGenericTooling + " " + spindleFilename.ToUpperInvariant(), (byte) 1);
+			Raltevio.SettingsUI.StatusBar.StatusBarService.SetMessage(Raltevio.GUI.RmResouces.RalteVioGenericRobot + " " + robotFilename.ToUpperInvariant(), 0);
+			Raltevio.SettingsUI.StatusBar.StatusBarService.SetMessage(Raltevio.GUI.RmResouces.RalteVioGenericTooling + " " + spindleFilename.ToUpperInvariant(), 1);
 		}
 
 		public override string GetLabel()

@@ -159,7 +159,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
             motionTypeObject.JointMotionData.UseAcceleration = false;
             motionTypeObject.JointMotionData.TerminationType = 1u;
             motionTypeObject.JointMotionData.ConvertJointToLinear = false;
-            motionTypeObject.JointMotionData.JointToLinearSpeed = 0u;
+            motionTypeObject.JointMotionData.JointToLinearSpeed = 0;
 
             motionTypeObject.LinearMotionData.CNTValue = 0u;
             motionTypeObject.LinearMotionData.ACCValue = 100u;

@@ -1,7 +1,6 @@
 using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
 using Raltevio.Core.Database.Types;
-using Raltevio.Database;
 using Raltevio.GUI;
 using Raltevio.SettingsUI.StatusBar;
 using RobotBrandsRes = Raltevio.RobotBrands.Properties.Resources;
@@ -70,11 +69,11 @@ namespace Raltevio.RobotBrands.Staubli
 
         protected override void ActivatePaneContent()
         {
-            string robot_file_name_no_ext = System.IO.Path.GetFileNameWithoutExtension(((ObjectDatabase)DbFacade.Current).Load<GeneralSettingsEntity>().CurrentRobotFileName);
+            string robot_file_name_no_ext = System.IO.Path.GetFileNameWithoutExtension(DbFacade.Current.Load<GeneralSettingsEntity>().CurrentRobotFileName);
             // GetFileNameWithoutExtension returns null for a null path, and this line turns that
             // into an empty string before ToUpperInvariant is called.
             robot_file_name_no_ext = String.IsNullOrEmpty(robot_file_name_no_ext) ? String.Empty : robot_file_name_no_ext;
-            string spindle_file_name_no_ext = System.IO.Path.GetFileNameWithoutExtension(((ObjectDatabase)DbFacade.Current).Load<GeneralSettingsEntity>().CurrentSpindleFileName);
+            string spindle_file_name_no_ext = System.IO.Path.GetFileNameWithoutExtension(DbFacade.Current.Load<GeneralSettingsEntity>().CurrentSpindleFileName);
             spindle_file_name_no_ext = String.IsNullOrEmpty(spindle_file_name_no_ext) ? String.Empty : spindle_file_name_no_ext;
             // Slot 0 shows the robot and slot 1 shows the tooling, after older messages are
             // cleared.
@@ -319,7 +318,7 @@ namespace Raltevio.RobotBrands.Staubli
 
             overridables.MotionConfig = cfg;
             oper.Overrides = overridables;
-            ((ObjectDatabase)database).Save(oper.Overrides);
+            database.Save(oper.Overrides);
         }
 
         #endregion Protected Methods
