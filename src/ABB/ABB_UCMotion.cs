@@ -208,8 +208,7 @@ namespace Raltevio.RobotBrands.ABB
 		/// </summary>
 		protected override void LoadPaneDefaultValues()
 		{
-			var current = DbFacade.Current;
-			var gblEnt = current.Load<GlobalsEntity>();
+			var gblEnt = DbFacade.Current.Load<GlobalsEntity>();
 			var motEnt = gblEnt.MotionSettings ?? new MotionEntity(gblEnt);
 
 			motEnt.Brand = RobotBrandType.ABB;

@@ -212,8 +212,7 @@ namespace Raltevio.RobotBrands.Comau
 
 		protected override bool CanPaneLoadFromFile()
 		{
-			var settings = new ApplicationOptions.Properties.RmSettings();
-			return settings.UserSettings.LoadMotionOverride;
+			return new ApplicationOptions.Properties.RmSettings().UserSettings.LoadMotionOverride;
 		}
 
 		private void Save2Operation(DbFacade database, Int16 opId)

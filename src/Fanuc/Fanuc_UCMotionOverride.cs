@@ -191,8 +191,7 @@ namespace Raltevio.RobotBrands.Fanuc
 		protected override bool CanPaneLoadFromFile()
 		{
 			// Whether loading from file is allowed comes from the user setting LoadMotionOverride.
-			RmSettings owner = new RmSettings();
-			return owner.UserSettings.LoadMotionOverride;
+			return new RmSettings().UserSettings.LoadMotionOverride;
 		}
 
 		private void Save2Operation(DbFacade database, short opId)

@@ -189,8 +189,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
 
         protected override bool CanPaneLoadFromFile()
         {
-            RmSettings settings = new RmSettings();
-            return settings.UserSettings.LoadMotionOverride;
+            return new RmSettings().UserSettings.LoadMotionOverride;
         }
 
         private void Save2Operation(DbFacade database, short opId)

@@ -171,8 +171,7 @@ namespace Raltevio.RobotBrands.Motoman
 
 		protected override bool CanPaneLoadFromFile()
         {
-	        var rmSettings = new RmSettings();
-            return rmSettings.UserSettings.LoadMotionOverride;
+	        return new RmSettings().UserSettings.LoadMotionOverride;
         }
 
         private void Save2Operation(DbFacade database, short opId)

@@ -24,24 +24,23 @@ namespace Raltevio.RobotBrands.Staubli
         {
             InitializeComponent();
 
-            const NodeType nodeType = Raltevio.Core.Database.Types.NodeType.LayoutOn | NodeType.SubCut | NodeType.Anchor | NodeType.Cut | NodeType.Root;
+            NodeType nodeType = NodeType.LayoutOn | NodeType.SubCut | NodeType.Anchor | NodeType.Cut | NodeType.Root;
 
             List<short> opIds = GetCheckedOperations();
             // opIds[0] assumes at least one operation is checked. An empty list throws here, and
             // the same holds in LoadPaneData and LoadPaneDefaultValues.
             RmOperationEntity firstOp = DbFacade.Current.Load<RmOperationEntity>(opIds[0]);
             bool hasData = false;
-            var fullNodeType = nodeType;
             // The Motion node flag and the preload apply only when exactly one operation is
             // checked and it already holds an active motion override. With several operations
             // checked, the pane starts without stored data.
             if (opIds.Count == 1 && firstOp.Overrides != null && firstOp.Overrides.MotionConfig != null && firstOp.Overrides.MotionConfig.IsOverride)
             {
-                fullNodeType |= NodeType.Motion;
+                nodeType |= NodeType.Motion;
                 hasData = true;
             }
 
-            this.Params = new Core.Base.Parameters.Internal.NodeInfo(addIn.TagName, RobotBrandsRes.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), fullNodeType);
+            this.Params = new Core.Base.Parameters.Internal.NodeInfo(addIn.TagName, RobotBrandsRes.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), nodeType);
 
             // Loaded data is marked dirty so the values are written back on save even when the
             // user changes nothing.
