@@ -37,11 +37,11 @@ namespace Raltevio.RobotBrands.ABB
 			// check.
 			List<short> ids = GetCheckedOperations();
 			RmOperationEntity op0 = DbFacade.Current.Load<RmOperationEntity>(ids[0]);
-			bool hasKuka = false;
+			bool hasActiveOverride = false;
 			if (ids.Count == 1 && op0.Overrides != null && op0.Overrides.MotionConfig != null && op0.Overrides.MotionConfig.IsOverride)
 			{
 				nodeType |= NodeType.Task;
-				hasKuka = true;
+				hasActiveOverride = true;
 			}
 
 			//Set path info
@@ -49,7 +49,7 @@ namespace Raltevio.RobotBrands.ABB
 
 			// Loading here and marking the pane dirty makes a later save write the loaded values
 			// to the database even if the user never edits the pane.
-			if (IsLocalMany && hasKuka)
+			if (IsLocalMany && hasActiveOverride)
 			{
 				//Tricky - but allows the save of data into the database
 				LoadPaneData();
@@ -194,9 +194,9 @@ namespace Raltevio.RobotBrands.ABB
 
 		private void Save2Operation(DbFacade database, short opId)
 		{
-			RmOperationEntity op0 = database.Load<RmOperationEntity>(opId);
-			OverridablesEntity or0 = op0.Overrides ?? new OverridablesEntity(op0);
-			MotionSettings motionSettings = or0.MotionConfig;
+			RmOperationEntity op = database.Load<RmOperationEntity>(opId);
+			OverridablesEntity overrides = op.Overrides ?? new OverridablesEntity(op);
+			MotionSettings motionSettings = overrides.MotionConfig;
 
 			// A hidden pane clears the override flag but leaves the stored ABB values untouched.
 			if (!Params.IsVisible)
@@ -238,10 +238,10 @@ namespace Raltevio.RobotBrands.ABB
 				motionSettings.MotionTypeObject = motionDetails;
 			}
 
-			or0.MotionConfig = motionSettings;
-			op0.Overrides = or0;
+			overrides.MotionConfig = motionSettings;
+			op.Overrides = overrides;
 
-			database.Save(op0.Overrides);
+			database.Save(op.Overrides);
 		}
 
 

@@ -27,10 +27,10 @@ namespace Raltevio.RobotBrands.Denso
 
             // Only the first checked operation is read, so at least one operation must be checked
             // or the indexer throws.
-            var opCodes = GetCheckedOperations();
-            var operation = DbFacade.Current.Load<RmOperationEntity>( opCodes[0] );
+            var opIds = GetCheckedOperations();
+            var operation = DbFacade.Current.Load<RmOperationEntity>( opIds[0] );
             var isOverrideMotion = false;
-            if ( opCodes.Count == 1 && operation.Overrides != null && operation.Overrides.MotionConfig != null && operation.Overrides.MotionConfig.IsOverride )
+            if ( opIds.Count == 1 && operation.Overrides != null && operation.Overrides.MotionConfig != null && operation.Overrides.MotionConfig.IsOverride )
             {
                 type = type | NodeType.Override;
                 isOverrideMotion = true;
@@ -90,8 +90,8 @@ namespace Raltevio.RobotBrands.Denso
             {
                 return;
             }
-            var opCodes = GetCheckedOperations();
-            var operation = DbFacade.Current.Load<RmOperationEntity>( opCodes[0] );
+            var opIds = GetCheckedOperations();
+            var operation = DbFacade.Current.Load<RmOperationEntity>( opIds[0] );
             var overridables = operation.Overrides ?? new OverridablesEntity( operation );
             // An invalid overridables entity gets defaults written onto the loaded operation, and
             // the local variable is read again from it, so the values read below are the
@@ -177,8 +177,8 @@ namespace Raltevio.RobotBrands.Denso
         protected override void LoadPaneDefaultValues()
         {
 
-            var opCodes = GetCheckedOperations();
-            var operation = DbFacade.Current.Load<RmOperationEntity>( opCodes[0] );
+            var opIds = GetCheckedOperations();
+            var operation = DbFacade.Current.Load<RmOperationEntity>( opIds[0] );
             var overridables = operation.Overrides ?? new OverridablesEntity( operation );
             // A new MotionSettings replaces any existing motion config, so every earlier override
             // value for this operation is dropped.

@@ -27,17 +27,17 @@ namespace Raltevio.RobotBrands.Fanuc
 			// Indexing the first checked operation assumes at least one is checked; an empty list
 			// throws here.
 			RmOperationEntity op = DbFacade.Current.Load<RmOperationEntity>(opIDs[0]);
-			bool overridable = false;
+			bool hasActiveOverride = false;
 			// The Override flag is only added when exactly one operation is checked and it already
 			// carries an active motion override.
 			if (opIDs.Count == 1 && op.Overrides != null && op.Overrides.MotionConfig != null && op.Overrides.MotionConfig.IsOverride)
 			{
 				NType |= NodeType.Override;
-				overridable = true;
+				hasActiveOverride = true;
 			}
 			this.Params = new NodeInfo(addIn.TagName, Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), NType);
 			// If multiselected operations and this has at least an existing override.
-			if (this.IsLocalMany && overridable)
+			if (this.IsLocalMany && hasActiveOverride)
 			{
 				this.LoadPaneData();
 				this.IsDirty = true;

@@ -24,7 +24,7 @@ namespace Raltevio.RobotBrands.Kuka
 
             InitializeComponent();
 
-            NodeType intFilter = NodeType.ru_ModOp
+            NodeType nodeType = NodeType.ru_ModOp
                                  | NodeType.ru_Open
                                  | NodeType.ru_Close
                                  | NodeType.ru_StrictlyLinear
@@ -38,10 +38,10 @@ namespace Raltevio.RobotBrands.Kuka
             // the node is built already in override state.
             if (operations.Count == 1 && op.Overrides != null && op.Overrides.MotionConfig != null && op.Overrides.MotionConfig.IsOverride)
             {
-                intFilter |= NodeType.ru_Add;
+                nodeType |= NodeType.ru_Add;
                 isOverrided = true;
             }
-            Params = new NodeInfo(addIn.TagName, Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), intFilter);
+            Params = new NodeInfo(addIn.TagName, Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), nodeType);
             // When one overridden operation is edited locally, the pane loads at once and is
             // marked dirty, so the stored override is saved again even if the user changes
             // nothing.
@@ -203,81 +203,81 @@ namespace Raltevio.RobotBrands.Kuka
             {
                 motionSettings.IsOverride = true;
                 motionSettings.Brand = RobotBrandType.KukaTypeBrand;
-                KukaMotionSetup motionSetting = motionSettings.GetMotionTypeObject<KukaMotionSetup>();
+                KukaMotionSetup motionSetup = motionSettings.GetMotionTypeObject<KukaMotionSetup>();
 
                 //PTP
                 if (rbtnPosJ0.Checked)
                 {
-                    motionSetting.PTPMotionData.PositioningType = PositioningType.AXAxisPoint;
+                    motionSetup.PTPMotionData.PositioningType = PositioningType.AXAxisPoint;
                 }
                 if (rbtnPosJ1.Checked)
                 {
-                    motionSetting.PTPMotionData.PositioningType = PositioningType.AXAxisContinuous;
+                    motionSetup.PTPMotionData.PositioningType = PositioningType.AXAxisContinuous;
                 }
 
                 //LIN
                 if (rbtnPosL0.Checked)
                 {
-                    motionSetting.LinearMotionData.PositioningType = PositioningType.XYZRPWPoint;
+                    motionSetup.LinearMotionData.PositioningType = PositioningType.XYZRPWPoint;
                 }
                 if (rbtnPosL1.Checked)
                 {
-                    motionSetting.LinearMotionData.PositioningType = PositioningType.XYZRPWContinuous;
+                    motionSetup.LinearMotionData.PositioningType = PositioningType.XYZRPWContinuous;
                 }
 
                 //CIRC
                 if (rbtnPosC0.Checked)
                 {
-                    motionSetting.CircularMotionData.PositioningType = PositioningType.XYZRPWPoint;
+                    motionSetup.CircularMotionData.PositioningType = PositioningType.XYZRPWPoint;
                 }
                 if (rbtnPosC1.Checked)
                 {
-                    motionSetting.CircularMotionData.PositioningType = PositioningType.XYZRPWContinuous;
+                    motionSetup.CircularMotionData.PositioningType = PositioningType.XYZRPWContinuous;
                 }
 
                 // The unsigned casts drop the fractional part, so 49.7 is saved as 49. The control
                 // minimum must be 0 or more, or a negative value wraps around.
-                motionSetting.PTPMotionData.PositioningVelocity = (uint)nudContJ.Value;
+                motionSetup.PTPMotionData.PositioningVelocity = (uint)nudContJ.Value;
                 // Indexes 0 to 2 map by number onto ContinuousPositioningType; anything else,
                 // including -1 when nothing is selected, saves as Distance. The non-short-circuit |
                 // still evaluates both tests, which is harmless here.
                 if (cbbContL.SelectedIndex > 2 | cbbContL.SelectedIndex < 0)
                 {
-                    motionSetting.LinearMotionData.Criterion = ContinuousPositioningType.Distance;
+                    motionSetup.LinearMotionData.Criterion = ContinuousPositioningType.Distance;
                 }
                 else
                 {
                     // Enum.Parse of the index as a decimal string gives the enum member with that
                     // numeric value, so index 1 parses "1" to the member whose value is 1. This
                     // relies on the combo order matching the enum values.
-                    motionSetting.LinearMotionData.Criterion = (ContinuousPositioningType)Enum.Parse(typeof(ContinuousPositioningType), Convert.ToString(cbbContL.SelectedIndex), true);
+                    motionSetup.LinearMotionData.Criterion = (ContinuousPositioningType)Enum.Parse(typeof(ContinuousPositioningType), Convert.ToString(cbbContL.SelectedIndex), true);
                 }
                 if (cbbContC.SelectedIndex > 2 | cbbContC.SelectedIndex < 0)
                 {
-                    motionSetting.CircularMotionData.Criterion = ContinuousPositioningType.Distance;
+                    motionSetup.CircularMotionData.Criterion = ContinuousPositioningType.Distance;
                 }
                 else
                 {
-                    motionSetting.CircularMotionData.Criterion = (ContinuousPositioningType)Enum.Parse(typeof(ContinuousPositioningType), Convert.ToString(cbbContC.SelectedIndex), true);
+                    motionSetup.CircularMotionData.Criterion = (ContinuousPositioningType)Enum.Parse(typeof(ContinuousPositioningType), Convert.ToString(cbbContC.SelectedIndex), true);
                 }
-                motionSetting.PositioningMotionData.Distance = nudCDis.Value;
-                motionSetting.PositioningMotionData.Velocity = nudCVel.Value;
-                motionSetting.PositioningMotionData.Orientation = nudCOri.Value;
-                motionSetting.PTPMotionData.MaxSpeed = (uint)nudJSpeed.Value;
-                motionSetting.PositioningMotionData.Acceleration = nudAcc.Value;
+                motionSetup.PositioningMotionData.Distance = nudCDis.Value;
+                motionSetup.PositioningMotionData.Velocity = nudCVel.Value;
+                motionSetup.PositioningMotionData.Orientation = nudCOri.Value;
+                motionSetup.PTPMotionData.MaxSpeed = (uint)nudJSpeed.Value;
+                motionSetup.PositioningMotionData.Acceleration = nudAcc.Value;
                 // Indexes 0 to 2 map by number onto OrientationType; an empty or out-of-range
                 // selection saves as Off, not the Variable used by the defaults.
                 if (cbbOriTyp.SelectedIndex > 2 | cbbOriTyp.SelectedIndex < 0)
                 {
-                    motionSetting.PositioningMotionData.OrientationType = OrientationType.Off;
+                    motionSetup.PositioningMotionData.OrientationType = OrientationType.Off;
                 }
                 else
                 {
-                    motionSetting.PositioningMotionData.OrientationType = (OrientationType)Enum.Parse(typeof(OrientationType), Convert.ToString(cbbOriTyp.SelectedIndex), true);
+                    motionSetup.PositioningMotionData.OrientationType = (OrientationType)Enum.Parse(typeof(OrientationType), Convert.ToString(cbbOriTyp.SelectedIndex), true);
                 }
-                motionSetting.PTPMotionData.ConvertPTPtoLin = cbxPTPtoLIN.Checked;
-                motionSetting.PTPMotionData.ConvertVelocity = nudPTPtoLIN.Value;
-                motionSettings.MotionTypeObject = motionSetting;
+                motionSetup.PTPMotionData.ConvertPTPtoLin = cbxPTPtoLIN.Checked;
+                motionSetup.PTPMotionData.ConvertVelocity = nudPTPtoLIN.Value;
+                motionSettings.MotionTypeObject = motionSetup;
             }
             motionOverride.MotionConfig = motionSettings;
             op.Overrides = motionOverride;

@@ -25,11 +25,11 @@ namespace Raltevio.RobotBrands.Mitsubishi
             InitializeComponent();
 
             // User Define
-            NodeType nodeInfo = NodeType.VisibleEdit;
-            nodeInfo |= NodeType.Robot;
-            nodeInfo |= NodeType.Operation;
-            nodeInfo |= NodeType.Mutiselection;
-            nodeInfo |= NodeType.VisibleLoad;
+            NodeType nodeType = NodeType.VisibleEdit;
+            nodeType |= NodeType.Robot;
+            nodeType |= NodeType.Operation;
+            nodeType |= NodeType.Mutiselection;
+            nodeType |= NodeType.VisibleLoad;
 
             // Load Node infomation
             #region Load Node Info
@@ -39,10 +39,10 @@ namespace Raltevio.RobotBrands.Mitsubishi
             bool IsMotionOverride = false;
             if (opIds.Count == 1 && op.Overrides != null && op.Overrides.MotionConfig != null && op.Overrides.MotionConfig.IsOverride)
             {
-                nodeInfo |= NodeType.VisibleDelete;
+                nodeType |= NodeType.VisibleDelete;
                 IsMotionOverride = true;
             }
-            Params = new NodeInfo(addIn.TagName, Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), nodeInfo);
+            Params = new NodeInfo(addIn.TagName, Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), nodeType);
 
             #endregion
             if (IsLocalMany && IsMotionOverride)

@@ -32,21 +32,21 @@ namespace Raltevio.RobotBrands.Motoman
 	        // Only the first checked operation is inspected; an empty selection would fail on
 	        // opIds[0].
 	        var refop = DbFacade.Current.Load<RmOperationEntity>(opIds[0]);
-	        bool difLocal = false;
+	        bool hasActiveOverride = false;
 	        // The local-override node flag is added only for a single selection whose motion
 	        // override is already on.
 	        if (opIds.Count == 1 && refop.Overrides != null && refop.Overrides.MotionConfig != null &&
 		        refop.Overrides.MotionConfig.IsOverride)
 	        {
 		        nodeType = nodeType | NodeType.OverridesLocal;
-		        difLocal = true;
+		        hasActiveOverride = true;
 	        }
 
 	        Params = new NodeInfo(addIn.TagName, Resources.OverrideMotionTab, this, addIn.GetID(), addIn.GetParentID(), nodeType);
 
 	        // For a local multi-selection with an existing override, the pane loads at once and is
 	        // marked dirty so the values are written back on save.
-	        if (IsLocalMany && difLocal)
+	        if (IsLocalMany && hasActiveOverride)
 	        {
 		        LoadPaneData();
 		        IsDirty = true;
@@ -176,8 +176,8 @@ namespace Raltevio.RobotBrands.Motoman
 
         private void Save2Operation(DbFacade database, short opId)
         {
-            var firstOp = database.Load<RmOperationEntity>(opId);
-            var ov = firstOp.Overrides ?? new OverridablesEntity(firstOp);
+            var op = database.Load<RmOperationEntity>(opId);
+            var ov = op.Overrides ?? new OverridablesEntity(op);
             var mot = ov.MotionConfig;
             //check enabled for each individual override
             if (!Params.IsVisible) {
@@ -214,9 +214,9 @@ namespace Raltevio.RobotBrands.Motoman
 				mot.MotionTypeObject = objmot;
 			}
 			ov.MotionConfig = mot;
-			firstOp.Overrides = ov;
+			op.Overrides = ov;
 			// Only the overrides entity is saved; the operation itself is not saved here.
-			database.Save(firstOp.Overrides);
+			database.Save(op.Overrides);
         }
       
         protected override void Dispose(bool disposing)

@@ -108,7 +108,7 @@ namespace Raltevio.RobotBrands.Staubli
       {
         this.rbtnBlendJ0.Checked = true;
       }
-      else //snBlendJ1 Checked
+      else //rbtnBlendJ1 Checked
       {
         this.rbtnBlendJ1.Checked = true;
       }
@@ -383,10 +383,7 @@ namespace Raltevio.RobotBrands.Staubli
         this.IsDirty = true;
     }
 
-    /// <summary>
-    /// This handler is wired to rbtnBlendL0 even though its name differs from the button's name.
-    /// </summary>
-    private void On_rbtnNoBlendL0_CheckedChanged(object sender, EventArgs e)
+    private void On_rbtnBlendL0_CheckedChanged(object sender, EventArgs e)
     {
       this.lblLeaveL.Enabled = false;
       this.nudLeaveL.Enabled = false;
@@ -529,9 +526,9 @@ namespace Raltevio.RobotBrands.Staubli
     private void On_cbxJointToLinear_CheckedChanged(object sender, EventArgs e)
     {
       // The sender is the joint-to-linear check box, since this handler is wired only to it.
-      var cbxInterference = (sender as System.Windows.Forms.CheckBox);
-      this.nudJointToLinear.Enabled = cbxInterference.Checked;
-      this.lblSpeedToLinear.Enabled = cbxInterference.Checked;
+      var checkBox = (sender as System.Windows.Forms.CheckBox);
+      this.nudJointToLinear.Enabled = checkBox.Checked;
+      this.lblSpeedToLinear.Enabled = checkBox.Checked;
 
       // Other components are informed only for user changes. Changes made during loading are not
       // passed on.
@@ -961,7 +958,7 @@ namespace Raltevio.RobotBrands.Staubli
       this.tableLayoutPanel9.SetColumnSpan(this.rbtnBlendL0, 2);
       this.rbtnBlendL0.Name = "rbtnBlendL0";
       this.rbtnBlendL0.ReadOnly = false;
-      this.rbtnBlendL0.CheckedChanged += new System.EventHandler(this.On_rbtnNoBlendL0_CheckedChanged);
+      this.rbtnBlendL0.CheckedChanged += new System.EventHandler(this.On_rbtnBlendL0_CheckedChanged);
       // 
       // rbtnBlendL1
       // 
