@@ -241,7 +241,7 @@ namespace Raltevio.RobotBrands.Kuka
                 // Indexes 0 to 2 map by number onto ContinuousPositioningType; anything else,
                 // including -1 when nothing is selected, saves as Distance. The non-short-circuit |
                 // still evaluates both tests, which is harmless here.
-                if (cbbContL.SelectedIndex > 2 | cbbContL.SelectedIndex < 0)
+                if (cbbContL.SelectedIndex > (int)ContinuousPositioningType.Velocity | cbbContL.SelectedIndex < (int)ContinuousPositioningType.Distance)
                 {
                     motionSetup.LinearMotionData.Criterion = ContinuousPositioningType.Distance;
                 }
@@ -252,7 +252,7 @@ namespace Raltevio.RobotBrands.Kuka
                     // relies on the combo order matching the enum values.
                     motionSetup.LinearMotionData.Criterion = (ContinuousPositioningType)Enum.Parse(typeof(ContinuousPositioningType), Convert.ToString(cbbContL.SelectedIndex), true);
                 }
-                if (cbbContC.SelectedIndex > 2 | cbbContC.SelectedIndex < 0)
+                if (cbbContC.SelectedIndex > (int)ContinuousPositioningType.Velocity | cbbContC.SelectedIndex < (int)ContinuousPositioningType.Distance)
                 {
                     motionSetup.CircularMotionData.Criterion = ContinuousPositioningType.Distance;
                 }
@@ -267,7 +267,7 @@ namespace Raltevio.RobotBrands.Kuka
                 motionSetup.PositioningMotionData.Acceleration = nudAcc.Value;
                 // Indexes 0 to 2 map by number onto OrientationType; an empty or out-of-range
                 // selection saves as Off, not the Variable used by the defaults.
-                if (cbbOriTyp.SelectedIndex > 2 | cbbOriTyp.SelectedIndex < 0)
+                if (cbbOriTyp.SelectedIndex > (int)OrientationType.JointInterpolation | cbbOriTyp.SelectedIndex < (int)OrientationType.Off)
                 {
                     motionSetup.PositioningMotionData.OrientationType = OrientationType.Off;
                 }

@@ -99,8 +99,8 @@ namespace Raltevio.RobotBrands.Staubli
 
       // Circular Paramters
       this.nudCSpeed.Value = Math.Min(this.nudCSpeed.Maximum, Math.Max(this.nudCSpeed.Minimum, staubliMotionSetup.CircularMotionData.MaxSpeed));
-      this.nudAccC.Value = Math.Min(this.nudAccL.Maximum, Math.Max(this.nudAccL.Minimum, staubliMotionSetup.CircularMotionData.JointAcceleration));
-      this.nudDeccC.Value = Math.Min(this.nudDeccL.Maximum, Math.Max(this.nudDeccL.Minimum, staubliMotionSetup.CircularMotionData.JointDeceleration));
+      this.nudAccC.Value = Math.Min(this.nudAccC.Maximum, Math.Max(this.nudAccC.Minimum, staubliMotionSetup.CircularMotionData.JointAcceleration));
+      this.nudDeccC.Value = Math.Min(this.nudDeccC.Maximum, Math.Max(this.nudDeccC.Minimum, staubliMotionSetup.CircularMotionData.JointDeceleration));
 
       // Setting Checked raises CheckedChanged, which enables or disables the leave and reach
       // fields. Because IsLoaded is checked in the handlers, loading does not mark the pane dirty.
