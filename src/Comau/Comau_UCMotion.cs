@@ -6,6 +6,7 @@ using Raltevio.BusinessLayer;
 using Raltevio.Core;
 using Raltevio.Core.Base.Parameters.UI.Controls;
 using Raltevio.Core.BusinessObjects;
+using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using Raltevio.Core.Database;
 using Raltevio.Core.Database.Types;
 using Raltevio.Database;
@@ -93,13 +94,13 @@ namespace Raltevio.RobotBrands.Comau
             // so the radio buttons keep their current state.
             switch (fanucMotionSetup.JointMotionData.TerminationType)
             {
-                case 0u:
+                case (uint)TerminationType.NoTermination:
                     this.rbtnNoTermJ.Checked = true;
                     break;
-                case 1u:
+                case (uint)TerminationType.Fine:
                     this.rbtnFineJ.Checked = true;
                     break;
-                case 2u:
+                case (uint)TerminationType.Continous:
                     this.rbtnCNTJ.Checked = true;
                     break;
             }
@@ -110,13 +111,13 @@ namespace Raltevio.RobotBrands.Comau
             this.chkPTHL.Checked = fanucMotionSetup.LinearMotionData.UsePTPmotion;
             switch (fanucMotionSetup.LinearMotionData.TerminationType)
             {
-                case 0u:
+                case (uint)TerminationType.NoTermination:
                     this.rbtnNoTermL.Checked = true;
                     break;
-                case 1u:
+                case (uint)TerminationType.Fine:
                     this.rbtnFineL.Checked = true;
                     break;
-                case 2u:
+                case (uint)TerminationType.Continous:
                     this.rbtnCNTL.Checked = true;
                     break;
             }
@@ -131,13 +132,13 @@ namespace Raltevio.RobotBrands.Comau
             this.chkACCC.Checked = fanucMotionSetup.CircularMotionData.UseAcceleration;
             switch (fanucMotionSetup.CircularMotionData.TerminationType)
             {
-                case 0u:
+                case (uint)TerminationType.NoTermination:
                     this.rbtnNoTermC.Checked = true;
                     break;
-                case 1u:
+                case (uint)TerminationType.Fine:
                     this.rbtnFineC.Checked = true;
                     break;
-                case 2u:
+                case (uint)TerminationType.Continous:
                     this.rbtnCNTC.Checked = true;
                     break;
             }
@@ -163,28 +164,28 @@ namespace Raltevio.RobotBrands.Comau
             // stored TerminationType keeps its previous value.
             if (this.rbtnNoTermJ.Checked)
             {
-                setup.JointMotionData.TerminationType = 0u;
+                setup.JointMotionData.TerminationType = (uint)TerminationType.NoTermination;
             }
             else if (this.rbtnFineJ.Checked)
             {
-                setup.JointMotionData.TerminationType = 1u;
+                setup.JointMotionData.TerminationType = (uint)TerminationType.Fine;
             }
             else if (this.rbtnCNTJ.Checked)
             {
-                setup.JointMotionData.TerminationType = 2u;
+                setup.JointMotionData.TerminationType = (uint)TerminationType.Continous;
             }
 
             if (this.rbtnNoTermL.Checked)
             {
-                setup.LinearMotionData.TerminationType = 0u;
+                setup.LinearMotionData.TerminationType = (uint)TerminationType.NoTermination;
             }
             else if (this.rbtnFineL.Checked)
             {
-                setup.LinearMotionData.TerminationType = 1u;
+                setup.LinearMotionData.TerminationType = (uint)TerminationType.Fine;
             }
             else if (this.rbtnCNTL.Checked)
             {
-                setup.LinearMotionData.TerminationType = 2u;
+                setup.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
             }
 
             setup.JointMotionData.ConvertJointToLinear = this.cbxJointToLinear.Checked;
@@ -197,15 +198,15 @@ namespace Raltevio.RobotBrands.Comau
 
             if (this.rbtnNoTermC.Checked)
             {
-                setup.CircularMotionData.TerminationType = 0u;
+                setup.CircularMotionData.TerminationType = (uint)TerminationType.NoTermination;
             }
             else if (this.rbtnFineC.Checked)
             {
-                setup.CircularMotionData.TerminationType = 1u;
+                setup.CircularMotionData.TerminationType = (uint)TerminationType.Fine;
             }
             else if (this.rbtnCNTC.Checked)
             {
-                setup.CircularMotionData.TerminationType = 2u;
+                setup.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
             }
             setup.CircularMotionData.CNTValue = (uint)this.nudCNTC.Value;
             setup.CircularMotionData.ACCValue = (uint)this.nudACCC.Value;
@@ -258,7 +259,7 @@ namespace Raltevio.RobotBrands.Comau
             setup.JointMotionData.ACCValue = 100u;
             setup.JointMotionData.MaxJointSpeed = 50u;
             setup.JointMotionData.UseAcceleration = false;
-            setup.JointMotionData.TerminationType = 1u;
+            setup.JointMotionData.TerminationType = (uint)TerminationType.Fine;
             setup.JointMotionData.ConvertJointToLinear = false;
             setup.JointMotionData.JointToLinearSpeed = 0;
 
@@ -266,12 +267,12 @@ namespace Raltevio.RobotBrands.Comau
             setup.LinearMotionData.ACCValue = 100u;
             setup.LinearMotionData.UseAcceleration = false;
             setup.LinearMotionData.UsePTPmotion = false;
-            setup.LinearMotionData.TerminationType = 2u;
+            setup.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 
             setup.CircularMotionData.CNTValue = 0u;
             setup.CircularMotionData.ACCValue = 100u;
             setup.CircularMotionData.UseAcceleration = false;
-            setup.CircularMotionData.TerminationType = 2u;
+            setup.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 
             motionEntity.MotionTypeObject = setup;
             globalsEntity.MotionSettings = motionEntity;

@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using Raltevio.BusinessLayer;
 using Raltevio.Core.BusinessObjects;
+using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using Raltevio.Core.Database.Types;
 using Raltevio.Core.Base.Parameters.UI.Controls;
 using Raltevio.Core.Base.Parameters.Internal;
@@ -107,11 +108,11 @@ namespace Raltevio.RobotBrands.Comau
 			// radio button in that group as it was.
 			switch (motionTypeObject.JointMotionData.TerminationType)
 			{
-				case 0: rbtnNoTermJ.Checked = true;
+				case (uint)TerminationType.NoTermination: rbtnNoTermJ.Checked = true;
 					break;
-				case 1: rbtnFineJ.Checked = true;
+				case (uint)TerminationType.Fine: rbtnFineJ.Checked = true;
 					break;
-				case 2: rbtnCNTJ.Checked = true;
+				case (uint)TerminationType.Continous: rbtnCNTJ.Checked = true;
 					break;
 			}
 
@@ -122,11 +123,11 @@ namespace Raltevio.RobotBrands.Comau
 
 			switch (motionTypeObject.LinearMotionData.TerminationType)
 			{
-				case 0: rbtnNoTermL.Checked = true;
+				case (uint)TerminationType.NoTermination: rbtnNoTermL.Checked = true;
 					break;
-				case 1: rbtnFineL.Checked = true;
+				case (uint)TerminationType.Fine: rbtnFineL.Checked = true;
 					break;
-				case 2: rbtnCNTL.Checked = true;
+				case (uint)TerminationType.Continous: rbtnCNTL.Checked = true;
 					break;
 			}
 
@@ -140,11 +141,11 @@ namespace Raltevio.RobotBrands.Comau
 
 			switch (motionTypeObject.CircularMotionData.TerminationType)
 			{
-				case 0: rbtnNoTermC.Checked = true;
+				case (uint)TerminationType.NoTermination: rbtnNoTermC.Checked = true;
 					break;
-				case 1: rbtnFineC.Checked = true;
+				case (uint)TerminationType.Fine: rbtnFineC.Checked = true;
 					break;
-				case 2: rbtnCNTC.Checked = true;
+				case (uint)TerminationType.Continous: rbtnCNTC.Checked = true;
 					break;
 			}
 
@@ -175,7 +176,7 @@ namespace Raltevio.RobotBrands.Comau
 			motionDetails.JointMotionData.ACCValue = 100;
 			motionDetails.JointMotionData.MaxJointSpeed = 50;
 			motionDetails.JointMotionData.UseAcceleration = false;
-			motionDetails.JointMotionData.TerminationType = 1; //Fine;
+			motionDetails.JointMotionData.TerminationType = (uint)TerminationType.Fine;
 
 			motionDetails.JointMotionData.ConvertJointToLinear = false;
 			motionDetails.JointMotionData.JointToLinearSpeed = 0;
@@ -184,12 +185,12 @@ namespace Raltevio.RobotBrands.Comau
 			motionDetails.LinearMotionData.ACCValue = 100;
 			motionDetails.LinearMotionData.UseAcceleration = false;
 			motionDetails.LinearMotionData.UsePTPmotion = false;
-			motionDetails.LinearMotionData.TerminationType = 2; //CNT;
+			motionDetails.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 
 			motionDetails.CircularMotionData.CNTValue = 0;
 			motionDetails.CircularMotionData.ACCValue = 100;
 			motionDetails.CircularMotionData.UseAcceleration = false;
-			motionDetails.CircularMotionData.TerminationType = 2; //CNT; 
+			motionDetails.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 
 			motionObject.MotionTypeObject = motionDetails;
 			overrideEntity.MotionConfig = motionObject;
@@ -248,28 +249,28 @@ namespace Raltevio.RobotBrands.Comau
 				// is left unchanged.
 				if (rbtnNoTermJ.Checked)
 				{
-					motionDetails.JointMotionData.TerminationType = 0;
+					motionDetails.JointMotionData.TerminationType = (uint)TerminationType.NoTermination;
 				}
 				else if (rbtnFineJ.Checked)
 				{
-					motionDetails.JointMotionData.TerminationType = 1;
+					motionDetails.JointMotionData.TerminationType = (uint)TerminationType.Fine;
 				}
 				else if (rbtnCNTJ.Checked)
 				{
-					motionDetails.JointMotionData.TerminationType = 2;
+					motionDetails.JointMotionData.TerminationType = (uint)TerminationType.Continous;
 				}
 
 				if (rbtnNoTermL.Checked)
 				{
-					motionDetails.LinearMotionData.TerminationType = 0;
+					motionDetails.LinearMotionData.TerminationType = (uint)TerminationType.NoTermination;
 				}
 				else if (rbtnFineL.Checked)
 				{
-					motionDetails.LinearMotionData.TerminationType = 1;
+					motionDetails.LinearMotionData.TerminationType = (uint)TerminationType.Fine;
 				}
 				else if (rbtnCNTL.Checked)
 				{
-					motionDetails.LinearMotionData.TerminationType = 2;
+					motionDetails.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 				}
 
 				motionDetails.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
@@ -282,15 +283,15 @@ namespace Raltevio.RobotBrands.Comau
 
 				if (rbtnNoTermC.Checked)
 				{
-					motionDetails.CircularMotionData.TerminationType = 0;
+					motionDetails.CircularMotionData.TerminationType = (uint)TerminationType.NoTermination;
 				}
 				else if (rbtnFineC.Checked)
 				{
-					motionDetails.CircularMotionData.TerminationType = 1;
+					motionDetails.CircularMotionData.TerminationType = (uint)TerminationType.Fine;
 				}
 				else if (rbtnCNTC.Checked)
 				{
-					motionDetails.CircularMotionData.TerminationType = 2;
+					motionDetails.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 				}
 
 				motionDetails.CircularMotionData.CNTValue = (UInt32)nudCNTC.Value;

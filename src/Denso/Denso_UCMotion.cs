@@ -9,6 +9,7 @@ using Raltevio.SettingsUI.StatusBar;
 using Raltevio.Core.Database.Types;
 using Raltevio.Core.Base.Parameters.UI.Controls;
 using Raltevio.Core.BusinessObjects;
+using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 
 using Raltevio.Database;
 using Raltevio.GUI;
@@ -943,13 +944,13 @@ namespace Raltevio.RobotBrands.Denso
 			// checked.
 			switch (motionObject.JointMotionData.TerminationType)
 			{
-				case 0:
+				case (uint)TerminationType.NoTermination:
 					this.rbtnNoTermJ.Checked   = true;
 					break;
-				case 1:
+				case (uint)TerminationType.Fine:
 					this.rbtnFineJ.Checked     = true;
 					break;
-				case 2:
+				case (uint)TerminationType.Continous:
 					this.rbtnCNTJ.Checked      = true;
 					break;
 			}
@@ -960,13 +961,13 @@ namespace Raltevio.RobotBrands.Denso
 
 			switch (motionObject.LinearMotionData.TerminationType)
 			{
-				case 0:
+				case (uint)TerminationType.NoTermination:
 					this.rbtnNoTermL.Checked   = true;
 					break;
-				case 1:
+				case (uint)TerminationType.Fine:
 					this.rbtnFineL.Checked     = true;
 					break;
-				case 2:
+				case (uint)TerminationType.Continous:
 					this.rbtnCNTL.Checked      = true;
 					break;
 			}
@@ -981,13 +982,13 @@ namespace Raltevio.RobotBrands.Denso
 			this.chkACCC.Checked                = motionObject.CircularMotionData.UseAcceleration;
 			switch (motionObject.CircularMotionData.TerminationType)
 			{
-				case 0:
+				case (uint)TerminationType.NoTermination:
 					this.rbtnNoTermC.Checked    = true;
 					break;
-				case 1:
+				case (uint)TerminationType.Fine:
 					this.rbtnFineC.Checked      = true;
 					break;
-				case 2:
+				case (uint)TerminationType.Continous:
 					this.rbtnCNTC.Checked       = true;
 					break;
 			}
@@ -1014,18 +1015,18 @@ namespace Raltevio.RobotBrands.Denso
 			motionObject.JointMotionData.UseAcceleration    = this.chkACCJ.Checked;
 
 			if      (this.rbtnNoTermJ.Checked)
-				motionObject.JointMotionData.TerminationType = 0;
+				motionObject.JointMotionData.TerminationType = (uint)TerminationType.NoTermination;
 			else if (this.rbtnFineJ.Checked)
-				motionObject.JointMotionData.TerminationType = 1;
+				motionObject.JointMotionData.TerminationType = (uint)TerminationType.Fine;
 			else if (this.rbtnCNTJ.Checked)
-				motionObject.JointMotionData.TerminationType = 2;
+				motionObject.JointMotionData.TerminationType = (uint)TerminationType.Continous;
 
 			if      (this.rbtnNoTermL.Checked)
-				motionObject.LinearMotionData.TerminationType = 0;
+				motionObject.LinearMotionData.TerminationType = (uint)TerminationType.NoTermination;
 			else if (this.rbtnFineL.Checked)
-				motionObject.LinearMotionData.TerminationType = 1;
+				motionObject.LinearMotionData.TerminationType = (uint)TerminationType.Fine;
 			else if (this.rbtnCNTL.Checked)
-				motionObject.LinearMotionData.TerminationType = 2;
+				motionObject.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 			
 			motionObject.JointMotionData.ConvertJointToLinear    = cbxJointToLinear.Checked;
 			motionObject.JointMotionData.JointToLinearSpeed      = nudJointToLinearSpeed.Value;
@@ -1038,11 +1039,11 @@ namespace Raltevio.RobotBrands.Denso
 
 			// Load Circular from UI.
 			if      (this.rbtnNoTermC.Checked)
-				motionObject.CircularMotionData.TerminationType = 0;
+				motionObject.CircularMotionData.TerminationType = (uint)TerminationType.NoTermination;
 			else if (this.rbtnFineC.Checked)
-				motionObject.CircularMotionData.TerminationType = 1;
+				motionObject.CircularMotionData.TerminationType = (uint)TerminationType.Fine;
 			else if (this.rbtnCNTC.Checked)
-				motionObject.CircularMotionData.TerminationType = 2;
+				motionObject.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 			motionObject.CircularMotionData.CNTValue         = (UInt32) this.nudCNTC.Value;
 			motionObject.CircularMotionData.ACCValue         = (UInt32) this.nudACCC.Value;
 			motionObject.CircularMotionData.UseAcceleration  = this.chkACCC.Checked;
@@ -1099,7 +1100,7 @@ namespace Raltevio.RobotBrands.Denso
 			motionObject.JointMotionData.ACCValue           = 100;                  // in %
 			motionObject.JointMotionData.MaxJointSpeed      = 50;                   // in %
 			motionObject.JointMotionData.UseAcceleration    = false;
-			motionObject.JointMotionData.TerminationType    = 1;                    // fine
+			motionObject.JointMotionData.TerminationType    = (uint)TerminationType.Fine;
 			motionObject.JointMotionData.ConvertJointToLinear         = false;
 			motionObject.JointMotionData.JointToLinearSpeed           = 0;
 
@@ -1107,12 +1108,12 @@ namespace Raltevio.RobotBrands.Denso
 			motionObject.LinearMotionData.ACCValue                    = 100;        // in %
 			motionObject.LinearMotionData.UseAcceleration             = false;
 			motionObject.LinearMotionData.UsePTPmotion                = false;
-			motionObject.LinearMotionData.TerminationType             = 2;          // cnt
+			motionObject.LinearMotionData.TerminationType             = (uint)TerminationType.Continous;
 
 			motionObject.CircularMotionData.CNTValue        = 0;
 			motionObject.CircularMotionData.ACCValue        = 100;                  // in %
 			motionObject.CircularMotionData.UseAcceleration = false;
-			motionObject.CircularMotionData.TerminationType = 2;                    // cnt
+			motionObject.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 			#endregion
 
 			#region update data

@@ -6,6 +6,7 @@ using Raltevio.ApplicationOptions.Properties;
 using Raltevio.BusinessLayer;
 using Raltevio.Core.Base.Parameters.Internal;
 using Raltevio.Core.BusinessObjects;
+using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using Raltevio.Core.Database.Types;
 using Raltevio.Database;
 using Raltevio.GUI;
@@ -119,13 +120,13 @@ namespace Raltevio.RobotBrands.Denso
             // the radio buttons as they are.
             switch ( setup.JointMotionData.TerminationType )
             {
-                case 0:
+                case (uint)TerminationType.NoTermination:
                     rbtnNoTermJ.Checked = true;
                     break;
-                case 1:
+                case (uint)TerminationType.Fine:
                     rbtnFineJ.Checked = true;
                     break;
-                case 2:
+                case (uint)TerminationType.Continous:
                     rbtnCNTJ.Checked = true;
                     break;
             }
@@ -137,13 +138,13 @@ namespace Raltevio.RobotBrands.Denso
             
             switch ( setup.LinearMotionData.TerminationType )
             {
-                case 0:
+                case (uint)TerminationType.NoTermination:
                     rbtnNoTermL.Checked = true;
                     break;
-                case 1:
+                case (uint)TerminationType.Fine:
                     rbtnFineL.Checked = true;
                     break;
-                case 2:
+                case (uint)TerminationType.Continous:
                     rbtnCNTL.Checked = true;
                     break;
             }
@@ -157,13 +158,13 @@ namespace Raltevio.RobotBrands.Denso
             
             switch ( setup.CircularMotionData.TerminationType )
             {
-                case 0:
+                case (uint)TerminationType.NoTermination:
                     rbtnNoTermC.Checked = true;
                     break;
-                case 1:
+                case (uint)TerminationType.Fine:
                     rbtnFineC.Checked = true;
                     break;
-                case 2:
+                case (uint)TerminationType.Continous:
                     rbtnCNTC.Checked = true;
                     break;
             }
@@ -194,7 +195,7 @@ namespace Raltevio.RobotBrands.Denso
                 setup.JointMotionData.UseAcceleration = false;
                 // The defaults use fine termination for joint moves and CNT termination for linear
                 // and circular moves, with acceleration 100 and CNT 0.
-                setup.JointMotionData.TerminationType = 1;
+                setup.JointMotionData.TerminationType = (uint)TerminationType.Fine;
 
                 setup.JointMotionData.ConvertJointToLinear = false;
                 setup.JointMotionData.JointToLinearSpeed = 0;
@@ -203,12 +204,12 @@ namespace Raltevio.RobotBrands.Denso
                 setup.LinearMotionData.ACCValue = 100;
                 setup.LinearMotionData.UseAcceleration = false;
                 setup.LinearMotionData.UsePTPmotion = false;
-                setup.LinearMotionData.TerminationType = 2;
+                setup.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 
                 setup.CircularMotionData.CNTValue = 0;
                 setup.CircularMotionData.ACCValue = 100;
                 setup.CircularMotionData.UseAcceleration = false;
-                setup.CircularMotionData.TerminationType = 2;
+                setup.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
             }
 
             motion.MotionTypeObject = setup;
@@ -266,18 +267,18 @@ namespace Raltevio.RobotBrands.Denso
                 // If no radio button in a group is checked, the previously stored termination type
                 // stays unchanged.
                 if ( rbtnNoTermJ.Checked )
-                    setup.JointMotionData.TerminationType = 0;
+                    setup.JointMotionData.TerminationType = (uint)TerminationType.NoTermination;
                 else if ( rbtnFineJ.Checked )
-                    setup.JointMotionData.TerminationType = 1;
+                    setup.JointMotionData.TerminationType = (uint)TerminationType.Fine;
                 else if ( rbtnCNTJ.Checked )
-                    setup.JointMotionData.TerminationType = 2;
+                    setup.JointMotionData.TerminationType = (uint)TerminationType.Continous;
 
                 if ( rbtnNoTermL.Checked )
-                    setup.LinearMotionData.TerminationType = 0;
+                    setup.LinearMotionData.TerminationType = (uint)TerminationType.NoTermination;
                 else if ( rbtnFineL.Checked )
-                    setup.LinearMotionData.TerminationType = 1;
+                    setup.LinearMotionData.TerminationType = (uint)TerminationType.Fine;
                 else if ( rbtnCNTL.Checked )
-                    setup.LinearMotionData.TerminationType = 2;
+                    setup.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 
                 setup.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
                 setup.JointMotionData.JointToLinearSpeed = nudJointToLinearSpeed.Value;
@@ -288,11 +289,11 @@ namespace Raltevio.RobotBrands.Denso
                 setup.LinearMotionData.UsePTPmotion = chkPTHL.Checked;
 
                 if ( rbtnNoTermC.Checked )
-                    setup.CircularMotionData.TerminationType = 0;
+                    setup.CircularMotionData.TerminationType = (uint)TerminationType.NoTermination;
                 else if ( rbtnFineC.Checked )
-                    setup.CircularMotionData.TerminationType = 1;
+                    setup.CircularMotionData.TerminationType = (uint)TerminationType.Fine;
                 else if ( rbtnCNTC.Checked )
-                    setup.CircularMotionData.TerminationType = 2;
+                    setup.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 
                 setup.CircularMotionData.CNTValue = (uint)nudCNTC.Value;
                 setup.CircularMotionData.ACCValue = (uint)nudACCC.Value;

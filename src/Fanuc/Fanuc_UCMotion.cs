@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using Raltevio.UI.Basic;
 using Raltevio.Core.BusinessObjects;
+using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using Raltevio.Core.Database;
 using Raltevio.Core.Database.Types;
 using Raltevio.GUI;
@@ -99,13 +100,13 @@ namespace Raltevio.RobotBrands.Fanuc
       // SavePaneData. Any other stored code leaves every radio button in the group as it was.
       switch (ms.JointMotionData.TerminationType)
       {
-        case 0 :
+        case (uint)TerminationType.NoTermination:
           rbtnNoTermJ.Checked = true;
           break;
-        case 1:
+        case (uint)TerminationType.Fine:
           rbtnFineJ.Checked = true;
           break;
-        case 2:
+        case (uint)TerminationType.Continous:
           rbtnCNTJ.Checked = true;
           break;
       }
@@ -116,13 +117,13 @@ namespace Raltevio.RobotBrands.Fanuc
       chkPTHL.Checked = ms.LinearMotionData.UsePTPmotion;
       switch (ms.LinearMotionData.TerminationType)
       {
-        case 0:
+        case (uint)TerminationType.NoTermination:
           rbtnNoTermL.Checked = true;
           break;
-        case 1:
+        case (uint)TerminationType.Fine:
           rbtnFineL.Checked = true;
           break;
-        case 2:
+        case (uint)TerminationType.Continous:
           rbtnCNTL.Checked = true;
           break;
       }
@@ -135,13 +136,13 @@ namespace Raltevio.RobotBrands.Fanuc
       chkACCC.Checked = ms.CircularMotionData.UseAcceleration;
       switch (ms.CircularMotionData.TerminationType)
       {
-        case 0:
+        case (uint)TerminationType.NoTermination:
           rbtnNoTermC.Checked = true;
           break;
-        case 1:
+        case (uint)TerminationType.Fine:
           rbtnFineC.Checked = true;
           break;
-        case 2:
+        case (uint)TerminationType.Continous:
           rbtnCNTC.Checked = true;
           break;
       }
@@ -173,18 +174,18 @@ namespace Raltevio.RobotBrands.Fanuc
       // If no radio button in the group is checked, for example after ClearPaneSelection, the
       // stored termination type is left unchanged.
       if (rbtnNoTermJ.Checked)
-        ms.JointMotionData.TerminationType = 0;
+        ms.JointMotionData.TerminationType = (uint)TerminationType.NoTermination;
       else if (rbtnFineJ.Checked)
-        ms.JointMotionData.TerminationType = 1;
+        ms.JointMotionData.TerminationType = (uint)TerminationType.Fine;
       else if (rbtnCNTJ.Checked)
-        ms.JointMotionData.TerminationType = 2;
+        ms.JointMotionData.TerminationType = (uint)TerminationType.Continous;
 
       if (rbtnNoTermL.Checked)
-        ms.LinearMotionData.TerminationType = 0;
+        ms.LinearMotionData.TerminationType = (uint)TerminationType.NoTermination;
       else if (rbtnFineL.Checked)
-        ms.LinearMotionData.TerminationType = 1;
+        ms.LinearMotionData.TerminationType = (uint)TerminationType.Fine;
       else if (rbtnCNTL.Checked)
-        ms.LinearMotionData.TerminationType = 2;
+        ms.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 
       ms.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
       ms.JointMotionData.JointToLinearSpeed = nudJointToLinearSpeed.Value;
@@ -195,11 +196,11 @@ namespace Raltevio.RobotBrands.Fanuc
       ms.LinearMotionData.UsePTPmotion = chkPTHL.Checked;
 
       if (rbtnNoTermC.Checked)
-        ms.CircularMotionData.TerminationType = 0;
+        ms.CircularMotionData.TerminationType = (uint)TerminationType.NoTermination;
       else if (rbtnFineC.Checked)
-        ms.CircularMotionData.TerminationType = 1;
+        ms.CircularMotionData.TerminationType = (uint)TerminationType.Fine;
       else if (rbtnCNTC.Checked)
-        ms.CircularMotionData.TerminationType = 2;
+        ms.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
       ms.CircularMotionData.CNTValue = (uint)nudCNTC.Value;
       ms.CircularMotionData.ACCValue = (uint)nudACCC.Value;
       ms.CircularMotionData.UseAcceleration = chkACCC.Checked;
@@ -267,7 +268,7 @@ namespace Raltevio.RobotBrands.Fanuc
       ms.JointMotionData.UseAcceleration = false;
       // Joint moves default to fine termination (1). Linear and circular moves default to
       // continuous (2).
-      ms.JointMotionData.TerminationType = 1;
+      ms.JointMotionData.TerminationType = (uint)TerminationType.Fine;
       ms.JointMotionData.ConvertJointToLinear = false;
       ms.JointMotionData.JointToLinearSpeed = 0;
 
@@ -275,12 +276,12 @@ namespace Raltevio.RobotBrands.Fanuc
       ms.LinearMotionData.ACCValue = 100;
       ms.LinearMotionData.UseAcceleration = false;
       ms.LinearMotionData.UsePTPmotion = false;
-      ms.LinearMotionData.TerminationType = 2;
+      ms.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 
       ms.CircularMotionData.CNTValue = 0;
       ms.CircularMotionData.ACCValue = 100;
       ms.CircularMotionData.UseAcceleration = false;
-      ms.CircularMotionData.TerminationType = 2;
+      ms.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 
       motionEntity.MotionTypeObject = ms;
       entity.MotionSettings = motionEntity;

@@ -6,6 +6,7 @@ using Raltevio.RobotBrands.Properties;
 using System;
 using Raltevio.Core.Base.Parameters.UI.Controls;
 using Raltevio.Core.BusinessObjects;
+using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using System.ComponentModel;
 using Raltevio.ApplicationOptions.Properties;
 using Raltevio.Database;
@@ -93,13 +94,13 @@ namespace Raltevio.RobotBrands.Fanuc
 			// Save2Operation writes; any other value leaves the radio buttons unchanged.
 			switch (ft.JointMotionData.TerminationType)
 			{
-				case 0:
+				case (uint)TerminationType.NoTermination:
 					rbtnNoTermJ.Checked = true;
 					break;
-				case 1:
+				case (uint)TerminationType.Fine:
 					rbtnFineJ.Checked = true;
 					break;
-				case 2:
+				case (uint)TerminationType.Continous:
 					rbtnCNTJ.Checked = true;
 					break;
 			}
@@ -110,13 +111,13 @@ namespace Raltevio.RobotBrands.Fanuc
 			chkPTHL.Checked = ft.LinearMotionData.UsePTPmotion;
 			switch (ft.LinearMotionData.TerminationType)
 			{
-				case 0:
+				case (uint)TerminationType.NoTermination:
 					rbtnNoTermL.Checked = true;
 					break;
-				case 1:
+				case (uint)TerminationType.Fine:
 					rbtnFineL.Checked = true;
 					break;
-				case 2:
+				case (uint)TerminationType.Continous:
 					rbtnCNTL.Checked = true;
 					break;
 			}
@@ -129,13 +130,13 @@ namespace Raltevio.RobotBrands.Fanuc
 			chkACCC.Checked = ft.CircularMotionData.UseAcceleration;
 			switch (ft.CircularMotionData.TerminationType)
 			{
-				case 0:
+				case (uint)TerminationType.NoTermination:
 					rbtnNoTermC.Checked = true;
 					break;
-				case 1:
+				case (uint)TerminationType.Fine:
 					rbtnFineC.Checked = true;
 					break;
-				case 2:
+				case (uint)TerminationType.Continous:
 					rbtnCNTC.Checked = true;
 					break;
 			}
@@ -161,18 +162,18 @@ namespace Raltevio.RobotBrands.Fanuc
 			ft.JointMotionData.UseAcceleration = false;
 			// Joint moves default to FINE termination, while linear and circular moves default to
 			// CNT with a CNT value of 0.
-			ft.JointMotionData.TerminationType = 1;
+			ft.JointMotionData.TerminationType = (uint)TerminationType.Fine;
 			ft.JointMotionData.ConvertJointToLinear = false;
 			ft.JointMotionData.JointToLinearSpeed = 0;
 			ft.LinearMotionData.CNTValue = 0;
 			ft.LinearMotionData.ACCValue = 100;
 			ft.LinearMotionData.UseAcceleration = false;
 			ft.LinearMotionData.UsePTPmotion = false;
-			ft.LinearMotionData.TerminationType = 2;
+			ft.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 			ft.CircularMotionData.CNTValue = 0;
 			ft.CircularMotionData.ACCValue = 100;
 			ft.CircularMotionData.UseAcceleration = false;
-			ft.CircularMotionData.TerminationType = 2;
+			ft.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 			motion.MotionTypeObject = ft;
 			overrides.MotionConfig = motion;
 			operation.Overrides = overrides;
@@ -221,28 +222,28 @@ namespace Raltevio.RobotBrands.Fanuc
 				// is kept.
 				if (this.rbtnNoTermJ.Checked)
 				{
-					ft.JointMotionData.TerminationType = 0;
+					ft.JointMotionData.TerminationType = (uint)TerminationType.NoTermination;
 				}
 				else if (this.rbtnFineJ.Checked)
 				{
-					ft.JointMotionData.TerminationType = 1;
+					ft.JointMotionData.TerminationType = (uint)TerminationType.Fine;
 				}
 				else if (this.rbtnCNTJ.Checked)
 				{
-					ft.JointMotionData.TerminationType = 2;
+					ft.JointMotionData.TerminationType = (uint)TerminationType.Continous;
 				}
 
 				if (this.rbtnNoTermL.Checked)
 				{
-					ft.LinearMotionData.TerminationType = 0;
+					ft.LinearMotionData.TerminationType = (uint)TerminationType.NoTermination;
 				}
 				else if (this.rbtnFineL.Checked)
 				{
-					ft.LinearMotionData.TerminationType = 1;
+					ft.LinearMotionData.TerminationType = (uint)TerminationType.Fine;
 				}
 				else if (this.rbtnCNTL.Checked)
 				{
-					ft.LinearMotionData.TerminationType = 2;
+					ft.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 				}
 
 				ft.JointMotionData.ConvertJointToLinear = this.cbxJointToLinear.Checked;
@@ -253,15 +254,15 @@ namespace Raltevio.RobotBrands.Fanuc
 				ft.LinearMotionData.UsePTPmotion = this.chkPTHL.Checked;
 				if (this.rbtnNoTermC.Checked)
 				{
-					ft.CircularMotionData.TerminationType = 0;
+					ft.CircularMotionData.TerminationType = (uint)TerminationType.NoTermination;
 				}
 				else if (this.rbtnFineC.Checked)
 				{
-					ft.CircularMotionData.TerminationType = 1;
+					ft.CircularMotionData.TerminationType = (uint)TerminationType.Fine;
 				}
 				else if (this.rbtnCNTC.Checked)
 				{
-					ft.CircularMotionData.TerminationType = 2;
+					ft.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
 				}
 				ft.CircularMotionData.CNTValue = (uint) this.nudCNTC.Value;
 				ft.CircularMotionData.ACCValue = (uint) this.nudACCC.Value;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Raltevio.Core.Base.Parameters.Internal;
 using Raltevio.Core.BusinessObjects;
+using Raltevio.Core.Shared.Constants.MotionType.Fanuc;
 using Raltevio.Core.Database.Types;
 using Raltevio.BusinessLayer;
 using Raltevio.RobotBrands.Properties;
@@ -89,15 +90,15 @@ namespace Raltevio.RobotBrands.Mitsubishi
             nudACCJ.Value = Math.Min(nudACCJ.Maximum, Math.Max(nudACCJ.Minimum, motionTypeObject.JointMotionData.ACCValue));
             nudMaxJointSpeed.Value = Math.Min(nudMaxJointSpeed.Maximum, Math.Max(nudMaxJointSpeed.Minimum, motionTypeObject.JointMotionData.MaxJointSpeed));
             chkACCJ.Checked = motionTypeObject.JointMotionData.UseAcceleration;
-            if (motionTypeObject.JointMotionData.TerminationType == 0u)
+            if (motionTypeObject.JointMotionData.TerminationType == (uint)TerminationType.NoTermination)
             {
                 rbtnNoTermJ.Checked = true;
             }
-            else if (motionTypeObject.JointMotionData.TerminationType == 1u)
+            else if (motionTypeObject.JointMotionData.TerminationType == (uint)TerminationType.Fine)
             {
                 rbtnFineJ.Checked = true;
             }
-            else if (motionTypeObject.JointMotionData.TerminationType == 2u)
+            else if (motionTypeObject.JointMotionData.TerminationType == (uint)TerminationType.Continous)
             {
                 rbtnCNTJ.Checked = true;
             }
@@ -107,15 +108,15 @@ namespace Raltevio.RobotBrands.Mitsubishi
             chkACCL.Checked = motionTypeObject.LinearMotionData.UseAcceleration;
             chkPTHL.Checked = motionTypeObject.LinearMotionData.UsePTPmotion;
 
-            if (motionTypeObject.LinearMotionData.TerminationType == 0u)
+            if (motionTypeObject.LinearMotionData.TerminationType == (uint)TerminationType.NoTermination)
             {
                 rbtnNoTermL.Checked = true;
             }
-            else if (motionTypeObject.LinearMotionData.TerminationType == 1u)
+            else if (motionTypeObject.LinearMotionData.TerminationType == (uint)TerminationType.Fine)
             {
                 rbtnFineL.Checked = true;
             }
-            else if (motionTypeObject.LinearMotionData.TerminationType == 2u)
+            else if (motionTypeObject.LinearMotionData.TerminationType == (uint)TerminationType.Continous)
             {
                 rbtnCNTL.Checked = true;
             }
@@ -126,15 +127,15 @@ namespace Raltevio.RobotBrands.Mitsubishi
             nudCNTC.Value = Math.Min(nudCNTC.Maximum, Math.Max(nudCNTC.Minimum, motionTypeObject.CircularMotionData.CNTValue));
             nudACCC.Value = Math.Min(nudACCC.Maximum, Math.Max(nudACCC.Minimum, motionTypeObject.CircularMotionData.ACCValue));
             chkACCC.Checked = motionTypeObject.CircularMotionData.UseAcceleration;
-            if (motionTypeObject.CircularMotionData.TerminationType == 0u)
+            if (motionTypeObject.CircularMotionData.TerminationType == (uint)TerminationType.NoTermination)
             {
                 rbtnNoTermC.Checked = true;
             }
-            else if (motionTypeObject.CircularMotionData.TerminationType == 1u)
+            else if (motionTypeObject.CircularMotionData.TerminationType == (uint)TerminationType.Fine)
             {
                 rbtnFineC.Checked = true;
             }
-            else if (motionTypeObject.CircularMotionData.TerminationType == 2u)
+            else if (motionTypeObject.CircularMotionData.TerminationType == (uint)TerminationType.Continous)
             {
                 rbtnCNTC.Checked = true;
             }
@@ -157,7 +158,7 @@ namespace Raltevio.RobotBrands.Mitsubishi
             motionTypeObject.JointMotionData.ACCValue = 100u;
             motionTypeObject.JointMotionData.MaxJointSpeed = 50u;
             motionTypeObject.JointMotionData.UseAcceleration = false;
-            motionTypeObject.JointMotionData.TerminationType = 1u;
+            motionTypeObject.JointMotionData.TerminationType = (uint)TerminationType.Fine;
             motionTypeObject.JointMotionData.ConvertJointToLinear = false;
             motionTypeObject.JointMotionData.JointToLinearSpeed = 0;
 
@@ -165,12 +166,12 @@ namespace Raltevio.RobotBrands.Mitsubishi
             motionTypeObject.LinearMotionData.ACCValue = 100u;
             motionTypeObject.LinearMotionData.UseAcceleration = false;
             motionTypeObject.LinearMotionData.UsePTPmotion = false;
-            motionTypeObject.LinearMotionData.TerminationType = 2u;
+            motionTypeObject.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
 
             motionTypeObject.CircularMotionData.CNTValue = 0u;
             motionTypeObject.CircularMotionData.ACCValue = 100u;
             motionTypeObject.CircularMotionData.UseAcceleration = false;
-            motionTypeObject.CircularMotionData.TerminationType = 2u;
+            motionTypeObject.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
             motionConfig.MotionTypeObject = motionTypeObject;
             overrides.MotionConfig = motionConfig;
             op.Overrides = overrides;
@@ -214,28 +215,28 @@ namespace Raltevio.RobotBrands.Mitsubishi
 
                 if (rbtnNoTermJ.Checked)
                 {
-                    motionTypeObject.JointMotionData.TerminationType = 0u;
+                    motionTypeObject.JointMotionData.TerminationType = (uint)TerminationType.NoTermination;
                 }
                 else if (rbtnFineJ.Checked)
                 {
-                    motionTypeObject.JointMotionData.TerminationType = 1u;
+                    motionTypeObject.JointMotionData.TerminationType = (uint)TerminationType.Fine;
                 }
                 else if (rbtnCNTJ.Checked)
                 {
-                    motionTypeObject.JointMotionData.TerminationType = 2u;
+                    motionTypeObject.JointMotionData.TerminationType = (uint)TerminationType.Continous;
                 }
 
                 if (rbtnNoTermL.Checked)
                 {
-                    motionTypeObject.LinearMotionData.TerminationType = 0u;
+                    motionTypeObject.LinearMotionData.TerminationType = (uint)TerminationType.NoTermination;
                 }
                 else if (rbtnFineL.Checked)
                 {
-                    motionTypeObject.LinearMotionData.TerminationType = 1u;
+                    motionTypeObject.LinearMotionData.TerminationType = (uint)TerminationType.Fine;
                 }
                 else if (rbtnCNTL.Checked)
                 {
-                    motionTypeObject.LinearMotionData.TerminationType = 2u;
+                    motionTypeObject.LinearMotionData.TerminationType = (uint)TerminationType.Continous;
                 }
 
                 motionTypeObject.JointMotionData.ConvertJointToLinear = cbxJointToLinear.Checked;
@@ -247,15 +248,15 @@ namespace Raltevio.RobotBrands.Mitsubishi
 
                 if (rbtnNoTermC.Checked)
                 {
-                    motionTypeObject.CircularMotionData.TerminationType = 0u;
+                    motionTypeObject.CircularMotionData.TerminationType = (uint)TerminationType.NoTermination;
                 }
                 else if (rbtnFineC.Checked)
                 {
-                    motionTypeObject.CircularMotionData.TerminationType = 1u;
+                    motionTypeObject.CircularMotionData.TerminationType = (uint)TerminationType.Fine;
                 }
                 else if (rbtnCNTC.Checked)
                 {
-                    motionTypeObject.CircularMotionData.TerminationType = 2u;
+                    motionTypeObject.CircularMotionData.TerminationType = (uint)TerminationType.Continous;
                 }
 
                 motionTypeObject.CircularMotionData.CNTValue = (uint)nudCNTC.Value;
