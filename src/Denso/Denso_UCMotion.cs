@@ -23,7 +23,6 @@ namespace Raltevio.RobotBrands.Denso
 	/// <summary>Denso Motion UI class.</summary>
 	internal class Denso_UCMotion : UCGeneric
 	{
-		// GUI clean-up.
 		#region Win-created members (Dispose)
 
 		private System.ComponentModel.Container components = null;
@@ -35,7 +34,6 @@ namespace Raltevio.RobotBrands.Denso
 		}
 		#endregion
 
-		// GUI clean-up.
 		#region Win-generated code
 
 		#region WinComponents
@@ -88,12 +86,10 @@ namespace Raltevio.RobotBrands.Denso
 		#endregion WinMembers
 
 		#region WinMethods
-		/// <WinDocLong>
+		/// <summary>
 		/// Required method for Designer support - do not modify 
 		/// the contents of this method with the code editor.
-		/// </WinDocLong>
-		/// <WinDocShort> Required method for Designer support.</WinDocShort>
-		// ComponentResourceManager change.
+		/// </summary>
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Denso_UCMotion));
@@ -881,7 +877,6 @@ namespace Raltevio.RobotBrands.Denso
 			hasInformDelegate = true;
 		}
 
-		// More control on update.
 		#region Win-generated code
 
 		public override String GetLabel()
@@ -1124,7 +1119,6 @@ namespace Raltevio.RobotBrands.Denso
 			#endregion
 		}
 
-		// GUI clean-up.
 		/// <summary>Load resources according to current culture code.</summary>
 		[Obsolete("This should not be used anymore", false)]
 		protected override void LoadResources(Boolean performLayout)
