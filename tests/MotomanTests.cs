@@ -187,7 +187,7 @@ namespace Raltevio.RobotBrands.Tests
 					Assert.Equal(6m, setup.JointMotionData.PositionLevelValue);
 					Assert.Equal(80u, setup.JointMotionData.MaxSpeed);
 					Assert.True(setup.JointMotionData.ConvertJointToLinear);
-					Assert.Equal(250u, setup.JointMotionData.JointToLinearSpeed);
+					Assert.Equal(250m, setup.JointMotionData.JointToLinearSpeed);
 					Assert.False(setup.LinearMotionData.UsePositionLevel);
 					Assert.True(setup.CircularMotionData.UsePositionLevel);
 					Assert.Equal(7m, setup.CircularMotionData.PositionLevelValue);

@@ -201,7 +201,7 @@ namespace Raltevio.RobotBrands.Tests
 					Assert.True(setup.LinearMotionData.UseBlend);
 					Assert.Equal(6.5m, setup.LinearMotionData.LeaveValue);
 					Assert.True(setup.JointMotionData.ConvertJointToLinear);
-					Assert.Equal(25u, setup.JointMotionData.JointToLinearSpeed);
+					Assert.Equal(25m, setup.JointMotionData.JointToLinearSpeed);
 					Assert.Equal(60u, setup.CircularMotionData.MaxSpeed);
 				}
 			}
