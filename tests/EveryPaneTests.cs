@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using Raltevio.BusinessLayer;
+using Raltevio.Core.BusinessObjects;
 using Raltevio.SettingsUI.StatusBar;
 using Xunit;
 using static Raltevio.RobotBrands.Tests.PaneHost;
@@ -107,9 +108,9 @@ namespace Raltevio.RobotBrands.Tests
 		}
 
 		[Theory]
-		[InlineData(typeof(Kuka.Kuka_UCMotion), typeof(Raltevio.Core.BusinessObjects.KukaMotionSetup))]
-		[InlineData(typeof(Motoman.Motoman_UCMotion), typeof(Raltevio.Core.BusinessObjects.MotomanMotionSetup))]
-		[InlineData(typeof(Staubli.Staubli_UCMotion), typeof(Raltevio.Core.BusinessObjects.StaubliMotionSetup))]
+		[InlineData(typeof(Kuka.Kuka_UCMotion), typeof(KukaMotionSetup))]
+		[InlineData(typeof(Motoman.Motoman_UCMotion), typeof(MotomanMotionSetup))]
+		[InlineData(typeof(Staubli.Staubli_UCMotion), typeof(StaubliMotionSetup))]
 		public void MotionTabSavesOverAnotherBrandsSettings(Type paneType, Type setupType)
 		{
 			using (var host = new PaneHost())
@@ -120,6 +121,37 @@ namespace Raltevio.RobotBrands.Tests
 				pane.DeactivatePane();
 
 				Assert.IsType(setupType, host.Database.Load<GlobalsEntity>().MotionSettings.MotionTypeObject);
+			}
+		}
+
+		/// <summary>The panes whose override keeps a joint speed in nudJSpeed, with where it is stored.</summary>
+		public static TheoryData<Type, Func<MotionSettings, uint>> JointSpeedOverridePanes => new TheoryData<Type, Func<MotionSettings, uint>>
+		{
+			{ typeof(Kuka.Kuka_UCMotionOverride), config => config.GetMotionTypeObject<KukaMotionSetup>().PTPMotionData.MaxSpeed },
+			{ typeof(Motoman.Motoman_UCMotionOverride), config => config.GetMotionTypeObject<MotomanMotionSetup>().JointMotionData.MaxSpeed },
+			{ typeof(Staubli.Staubli_UCMotionOverride), config => config.GetMotionTypeObject<StaubliMotionSetup>().JointMotionData.MaxSpeed },
+		};
+
+		[Theory]
+		[MemberData(nameof(JointSpeedOverridePanes))]
+		public void HiddenOverrideTurnsTheOverrideOffAndKeepsItsValues(Type overridePane, Func<MotionSettings, uint> storedJointSpeed)
+		{
+			using (var host = new PaneHost())
+			{
+				var first = Open(overridePane, 1);
+				Get<NumericUpDown>(first, "nudJSpeed").Value = 70;
+				first.DeactivatePane();
+
+				host.Reopen();
+				var pane = Open(overridePane, 1);
+				Get<NumericUpDown>(pane, "nudJSpeed").Value = 90;
+				pane.Params.IsVisible = false;
+				pane.DeactivatePane();
+
+				host.Reopen();
+				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
+				Assert.False(config.IsOverride);
+				Assert.Equal(70u, storedJointSpeed(config));
 			}
 		}
 	}

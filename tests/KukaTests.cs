@@ -207,27 +207,5 @@ namespace Raltevio.RobotBrands.Tests
 				}
 			}
 		}
-
-		[Fact]
-		public void HiddenOverrideTurnsTheOverrideOffAndKeepsItsValues()
-		{
-			using (var host = new PaneHost())
-			{
-				var first = Open<Kuka_UCMotionOverride>(1);
-				Get<NumericUpDown>(first, "nudJSpeed").Value = 80;
-				first.DeactivatePane();
-
-				host.Reopen();
-				var pane = Open<Kuka_UCMotionOverride>(1);
-				Get<NumericUpDown>(pane, "nudJSpeed").Value = 20;
-				pane.Params.IsVisible = false;
-				pane.DeactivatePane();
-
-				host.Reopen();
-				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
-				Assert.False(config.IsOverride);
-				Assert.Equal(80u, config.GetMotionTypeObject<KukaMotionSetup>().PTPMotionData.MaxSpeed);
-			}
-		}
 	}
 }

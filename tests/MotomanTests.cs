@@ -194,27 +194,5 @@ namespace Raltevio.RobotBrands.Tests
 				}
 			}
 		}
-
-		[Fact]
-		public void HiddenOverrideTurnsTheOverrideOffAndKeepsItsValues()
-		{
-			using (var host = new PaneHost())
-			{
-				var first = Open<Motoman_UCMotionOverride>(1);
-				Get<NumericUpDown>(first, "nudJSpeed").Value = 70;
-				first.DeactivatePane();
-
-				host.Reopen();
-				var pane = Open<Motoman_UCMotionOverride>(1);
-				Get<NumericUpDown>(pane, "nudJSpeed").Value = 90;
-				pane.Params.IsVisible = false;
-				pane.DeactivatePane();
-
-				host.Reopen();
-				MotionSettings config = host.Database.Load<RmOperationEntity>(1).Overrides.MotionConfig;
-				Assert.False(config.IsOverride);
-				Assert.Equal(70u, config.GetMotionTypeObject<MotomanMotionSetup>().JointMotionData.MaxSpeed);
-			}
-		}
 	}
 }
